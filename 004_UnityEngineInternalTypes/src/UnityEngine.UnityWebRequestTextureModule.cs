@@ -1,0 +1,18 @@
+namespace UnityEngine.Internal.Types {
+    /// <summary>
+    /// Factory that builds DownloadHandlerTexture wrappers around an existing native object handle.
+    /// </summary>
+    public sealed class DownloadHandlerTextureFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+        public override object CreateInstance(nuint handle) {
+            return new UnityEngine.Networking.DownloadHandlerTexture(handle);
+        }
+
+        /// <summary>
+        /// Unlike CreateInstance, passes the native argument pointer so the default constructor
+        /// also runs.
+        /// </summary>
+        public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint handle, long* args) {
+            return new UnityEngine.Networking.DownloadHandlerTexture(handle, args);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace UnityEngine.Internal.Types {
+    /// <summary>
+    /// Returns a boxed default ClothSphereColliderPair from both overrides; the handle and pointer
+    /// arguments are never read.
+    /// </summary>
+    public sealed class ClothSphereColliderPairFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+        public override object CreateInstance(nuint argument0) {
+            return default(UnityEngine.ClothSphereColliderPair);
+        }
+        public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) {
+            return default(UnityEngine.ClothSphereColliderPair);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.InteropServices.WindowsRuntime;
+namespace UnityEngine.Internal.Types
+{
+    public sealed class UIVertexActivator: UnityEngine.Internal.__n0b3ddcca6940037450863792
+    {
+        public UIVertexActivator(){}
+        public override System.Object CreateInstance(nuint argument0)
+        {
+            return default(UnityEngine.UIVertex);
+        }
+        public override unsafe System.Object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, System.Int64* argument1)
+        {
+            return default(UnityEngine.UIVertex);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices.WindowsRuntime;
+namespace UnityEngine.Internal.Types
+{
+    public sealed class FontActivator: UnityEngine.Internal.__n0b3ddcca6940037450863792
+    {
+        public override System.Object CreateInstance(nuint argument0)
+        {
+            return new UnityEngine.Font(argument0);
+        }
+        public override unsafe System.Object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, System.Int64* argument1)
+        {
+            return new UnityEngine.Font(argument0, argument1);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace UnityEngine.Internal.Types {
+    /// <summary>
+    /// AnimatorTransitionInfo is returned as a boxed default value. Neither overload reads its
+    /// arguments, so a zero handle gives the same result as any other.
+    /// </summary>
+    public sealed class AnimatorTransitionInfoFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+        public AnimatorTransitionInfoFactory() {
+        }
+        public override object CreateInstance(nuint argument0) {
+            return (object)default(UnityEngine.AnimatorTransitionInfo);
+        }
+        /// <summary>
+        /// This overload returns the same zeroed value; argument1 is never dereferenced.
+        /// </summary>
+        public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) {
+            return (object)default(UnityEngine.AnimatorTransitionInfo);
+        }
+    }
+    /// <summary>
+    /// These declare only an empty constructor.
+    /// </summary>
+    public sealed class ParameterlessActivator21 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+        public ParameterlessActivator21() {
+        }
+    }
+    public sealed class ParameterlessActivator22 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+        public ParameterlessActivator22() {
+        }
+    }
+}

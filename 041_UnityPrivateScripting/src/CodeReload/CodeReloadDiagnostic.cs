@@ -1,0 +1,15 @@
+using Unity.Scripting;
+using Unity.Scripting.LifecycleManagement;
+using Unity.Scripting.Metrics;
+using Unity.Scripting.Profiling;
+
+namespace Unity.Private.Scripting.CodeReload;
+
+static class CodeReloadDiagnostic
+{
+    /// <summary>
+    /// Controlled by the "CodeReloadLogging" diagnostic switch, read on every call rather than
+    /// cached.
+    /// </summary>
+    internal static bool IsLoggingEnabled() => Debug.IsDiagnosticSwitchEnabled("CodeReloadLogging");
+}

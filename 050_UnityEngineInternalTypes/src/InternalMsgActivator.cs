@@ -1,0 +1,15 @@
+using System;
+using UnityEngine.Internal;
+using UnityEngine;
+using WinRTBridge;
+namespace UnityEngine.Internal.Types
+{
+    /// <summary>
+    /// Both overrides ignore their arguments and build a fresh InternalMsg with no parameters.
+    /// </summary>
+    public sealed class InternalMsgActivator : ObjectActivator
+{
+    public override object CreateInstance(nuint argument0) => new UnityEngine.Networking.LocalClient.InternalMsg();
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) => new UnityEngine.Networking.LocalClient.InternalMsg();
+}
+}

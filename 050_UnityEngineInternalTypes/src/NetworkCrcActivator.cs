@@ -1,0 +1,16 @@
+using System;
+using UnityEngine.Internal;
+using UnityEngine;
+using WinRTBridge;
+namespace UnityEngine.Internal.Types
+{
+    /// <summary>
+    /// Forwards the handle, plus the argument pointer in the second form, to the NetworkCRC
+    /// constructors.
+    /// </summary>
+    public sealed class NetworkCrcActivator : ObjectActivator
+{
+    public override object CreateInstance(nuint argument0) => new UnityEngine.Networking.NetworkCRC(argument0);
+    public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) => new UnityEngine.Networking.NetworkCRC(argument0, argument1);
+}
+}
