@@ -15,6 +15,7 @@ internal static class __UnityModuleInitialization {
     internal static void Initialize() {
         // Every call to Initialize runs the whole registration pass again.
         UnityEngine__TextCoreFontEngineModule__SFR.RegisterLifecycleMethod();
+        global::UnityEngine.CoreInitializer.UnityEngine_CoreInitializer_Initialize_RegisterLifecycleMethod();
     }
 }
 

@@ -79,7 +79,7 @@ namespace Unity.Scripting.ObjectTransfer
             /// order. Items giving ReuseInstance and ReuseInstanceAndTransferReferences yield the
             /// latter. An empty collection yields ReuseInstance.
             /// </summary>
-            protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(SourceValue instance, InstanceLevelStrategyQueryContext context)
+            protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(SourceValue instance, ref InstanceLevelStrategyQueryContext context)
             {
                 var collection = (IEnumerable<TElement>)instance.GetObject();
 
@@ -145,7 +145,7 @@ namespace Unity.Scripting.ObjectTransfer
                 }
             }
 
-            protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(SourceValue instance, InstanceLevelStrategyQueryContext context)
+            protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(SourceValue instance, ref InstanceLevelStrategyQueryContext context)
             {
                 var collection = (IEnumerable<TElement?>)instance.GetObject();
 
@@ -215,7 +215,7 @@ namespace Unity.Scripting.ObjectTransfer
                 }
             }
 
-            protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(SourceValue instance, InstanceLevelStrategyQueryContext context)
+            protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(SourceValue instance, ref InstanceLevelStrategyQueryContext context)
             {
                 var collection = (IEnumerable<TElement>)instance.GetObject();
 

@@ -23,6 +23,17 @@ namespace Unity.Scripting.ObjectTransfer
         }
 
         /// <summary>
+        /// A copy, so the transfer can walk it while roots are registered.
+        /// </summary>
+        internal static List<ITransferRoot> GetTransferRoots()
+        {
+            lock (s_Lock)
+            {
+                return new List<ITransferRoot>(s_TransferRoots);
+            }
+        }
+
+        /// <summary>
         /// All registered roots are cleared whenever code initializes.
         /// </summary>
         [OnCodeInitializing]

@@ -237,8 +237,8 @@ namespace Unity.Scripting.ObjectTransfer
                     // When both sides have a known object location, the target mapper recreates
                     // the object instead of the constructor.
                     if (
-                        sourceTypeObjectLocationType != ObjectLocationType.Unknown &&
-                        targetTypeObjectLocationType != ObjectLocationType.Unknown
+                        sourceTypeObjectLocationType != UnityObjectType.NotUnityObject &&
+                        targetTypeObjectLocationType != UnityObjectType.NotUnityObject
                     )
                     {
                         creatorFunction = (sourceInstance) => transferContext.TypeMapService.TargetObjectMapper.RecreateObjectInstance(sourceInstance, TargetType);

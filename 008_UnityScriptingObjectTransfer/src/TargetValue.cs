@@ -168,6 +168,20 @@ namespace Unity.Scripting.ObjectTransfer
             return new TargetValue(MemoryMarshal.CreateSpan(ref valueRef, fieldTypeInfo.Value.Size), fieldType, fieldTypeInfo.Value.Unboxer);
         }
 
+        /// <summary>
+        /// A field of the struct this target holds in place, or of the object in its slot.
+        /// </summary>
+        internal static TargetValue FromFieldOffset(TargetValue target, uint offset, Type fieldType, ValueTypeInfoRegistry.ValueTypeInfo? fieldTypeInfo)
+        {
+            if (target.Kind == TargetValueKind.ObjectReference)
+                return FromFieldOffset(target._destinationObject[0], offset, fieldType, fieldTypeInfo);
+
+            ref byte valueRef = ref UnsafeUtility.GetFieldValueByOffsetAsRef<byte>(ref MemoryMarshal.GetReference(target._valueReference), offset);
+            if (fieldTypeInfo is null)
+                return new TargetValue(MemoryMarshal.CreateSpan(ref Unsafe.As<byte, object?>(ref valueRef), 1), fieldType);
+            return new TargetValue(MemoryMarshal.CreateSpan(ref valueRef, fieldTypeInfo.Value.Size), fieldType, fieldTypeInfo.Value.Unboxer);
+        }
+
         internal Span<byte> UnsafeGetUnderlyingValueSpan()
         {
             return _valueReference;

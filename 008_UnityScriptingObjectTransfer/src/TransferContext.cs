@@ -184,7 +184,7 @@ namespace Unity.Scripting.ObjectTransfer
             return updatedInstance == constructorInstanciated;
         }
 
-        public void Transfer(SourceValue originalSourceValue, TargetValue updatedSourceValue, bool reuseInstance)
+        public void Transfer(SourceValue originalSourceValue, TargetValue updatedSourceValue, bool reuseSourceInstance)
         {
             // Null sources leave the target untouched.
             if (originalSourceValue.Kind == SourceValueKind.Null)
@@ -212,7 +212,7 @@ namespace Unity.Scripting.ObjectTransfer
                     return;
                 }
                 
-                fieldTransfers?.TransferFields(originalSourceValue, updatedSourceValue, this, reuseInstance);
+                fieldTransfers?.TransferFields(originalSourceValue, updatedSourceValue, this, reuseSourceInstance);
             }
 
             // informs user that deserialization is complete. Extensible by user for conditional guards or conversion code.

@@ -28,7 +28,7 @@ namespace Unity.Scripting.ObjectTransfer
 
         protected abstract InstanceTransferStrategy ComputeInstanceTransferStrategy(
             SourceValue instance,
-            InstanceLevelStrategyQueryContext context
+            ref InstanceLevelStrategyQueryContext context
         );
 
         [SystemRuntimeCompilerServices::MethodImpl(SystemRuntimeCompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -153,7 +153,7 @@ namespace Unity.Scripting.ObjectTransfer
 
             // Value-type results are computed on every call and never cached.
             if (ObservedType.IsValueType)
-                return ComputeInstanceTransferStrategy(instance, context);
+                return ComputeInstanceTransferStrategy(instance, ref context);
 
             var resolvedInstance = instance.GetObject();
 
@@ -163,7 +163,7 @@ namespace Unity.Scripting.ObjectTransfer
 
             var wasRoot = context.IsRoot;
             context.AddVisitedObject(resolvedInstance);
-            var computedInfo = ComputeInstanceTransferStrategy(instance, context);
+            var computedInfo = ComputeInstanceTransferStrategy(instance, ref context);
 
             if (wasRoot || !context.HasHitRecursion)
                 SetCachedInstanceLevelStrategy(resolvedInstance, in computedInfo);

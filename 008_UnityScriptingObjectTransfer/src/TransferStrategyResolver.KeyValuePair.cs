@@ -46,7 +46,7 @@ namespace Unity.Scripting.ObjectTransfer
 
             protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(
                 SourceValue instance,
-                InstanceLevelStrategyQueryContext context
+                ref InstanceLevelStrategyQueryContext context
             )
             {
                 // Inline structures are never null

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
-using Unity.Collections.LowLevel.Unsafe;
 using System.Runtime.InteropServices;
 
 namespace Unity.Scripting.ObjectTransfer
@@ -244,7 +243,7 @@ namespace Unity.Scripting.ObjectTransfer
                     return strategy;
             }
 
-            protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(SourceValue instance, InstanceLevelStrategyQueryContext context)
+            protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(SourceValue instance, ref InstanceLevelStrategyQueryContext context)
             {
                 if (instance.Kind == SourceValueKind.ValueReference)
                 {
@@ -271,7 +270,7 @@ namespace Unity.Scripting.ObjectTransfer
             }
         }
 
-        private class ValueArrayTypeTransferStrategyHandler<T> : TransferStrategyResolver.TypeTransferStrategyHandlerBase where T : struct
+        private class ValueArrayTypeTransferStrategyHandler<T> : TypeTransferStrategyHandlerBase where T : struct
         {
             protected override Type ObservedType => typeof(T[]);
 
@@ -299,7 +298,7 @@ namespace Unity.Scripting.ObjectTransfer
             }
 
             protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(
-                SourceValue instance, InstanceLevelStrategyQueryContext context)
+                SourceValue instance, ref InstanceLevelStrategyQueryContext context)
             {
                 var array = (T[]) instance.GetObject();
                 var minStrategy = InstanceTransferStrategy.ReuseInstance;
@@ -327,7 +326,7 @@ namespace Unity.Scripting.ObjectTransfer
             }
         }
 
-        private class NullableValueArrayTypeTransferStrategyHandler<T> : TransferStrategyResolver.TypeTransferStrategyHandlerBase where T : struct
+        private class NullableValueArrayTypeTransferStrategyHandler<T> : TypeTransferStrategyHandlerBase where T : struct
         {
             protected override Type ObservedType => typeof(T?[]);
 
@@ -351,7 +350,7 @@ namespace Unity.Scripting.ObjectTransfer
             }
 
             protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(
-                SourceValue instance, InstanceLevelStrategyQueryContext context)
+                SourceValue instance, ref InstanceLevelStrategyQueryContext context)
             {
                 var array = (T?[]) instance.GetObject();
                 var minStrategy = InstanceTransferStrategy.ReuseInstance;
@@ -380,7 +379,7 @@ namespace Unity.Scripting.ObjectTransfer
             }
         }
 
-        private class ReferenceArrayTypeTransferStrategyHandler<T> : TransferStrategyResolver.TypeTransferStrategyHandlerBase where T : class
+        private class ReferenceArrayTypeTransferStrategyHandler<T> : TypeTransferStrategyHandlerBase where T : class
         {
             protected override Type ObservedType => typeof(T[]);
 
@@ -413,7 +412,7 @@ namespace Unity.Scripting.ObjectTransfer
             }
 
             protected override InstanceTransferStrategy ComputeInstanceTransferStrategy(
-                SourceValue instance, InstanceLevelStrategyQueryContext context)
+                SourceValue instance, ref InstanceLevelStrategyQueryContext context)
             {
                 var array = (T[])instance.GetObject();
                 var minStrategy = InstanceTransferStrategy.ReuseInstance;
@@ -742,7 +741,7 @@ namespace Unity.Scripting.ObjectTransfer
                     context.AddVisitedObject(obj);
                 }
 
-                var strategy = ComputeInstanceTransferStrategy(instance, _resolvedTypeLevelInfo.Value, context);
+                var strategy = ComputeInstanceTransferStrategy(instance, _resolvedTypeLevelInfo.Value, ref context);
 
                 if (!_type.IsValueType)
                 {
@@ -754,7 +753,7 @@ namespace Unity.Scripting.ObjectTransfer
             }
 
             private InstanceTransferStrategy ComputeInstanceTransferStrategy(SourceValue instance, in ResolvedTypeInfoAndPolymorphicFields resolvedTypeLevelInfo,
-                InstanceLevelStrategyQueryContext context)
+                ref InstanceLevelStrategyQueryContext context)
             {
                 var result = InstanceTransferStrategy.ReuseInstance;
                 if (resolvedTypeLevelInfo.PolymorphicFields != null)

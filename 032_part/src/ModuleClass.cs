@@ -3,16 +3,16 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
 [ObfuscatedName("<Module>")]
-public unsafe class ModuleClass : Il2CppObjectBase
+public unsafe class JSONSerializeModule : Il2CppObjectBase
 {
-    static ModuleClass()
+    static JSONSerializeModule()
     {
         // Resolves the native class by assembly, empty namespace and type name; the pointer store
         // is filled before any member can read it.
-        Il2CppClassPointerStore<ModuleClass>.NativeClassPtr=IL2CPP.GetIl2CppClass("UnityEngine.JSONSerializeModule.dll","","<Module>");
+        Il2CppClassPointerStore<JSONSerializeModule>.NativeClassPtr=IL2CPP.GetIl2CppClass("UnityEngine.JSONSerializeModule.dll","","<Module>");
     }
     
-    public ModuleClass(IntPtr pointer):base(pointer)
+    public JSONSerializeModule(IntPtr pointer):base(pointer)
     {
     }
     
@@ -22,7 +22,7 @@ public unsafe class ModuleClass : Il2CppObjectBase
         get
         {
             // Reads the pointer set by the static constructor to build the type object.
-            return global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ModuleClass>.NativeClassPtr));
+            return global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<JSONSerializeModule>.NativeClassPtr));
         }
     }
 }

@@ -38,6 +38,29 @@ namespace Unity.Private.Scripting
             return provider.IsDefined(attributeKlass.TypeFromHandleIntPtr(), false);
         }
 
+        /// <summary>
+        /// One header per applied attribute of attributeKlass or a type derived from it, in
+        /// metadata order: allocateFunc(context, index, argument count) returns it, and the
+        /// constructor arguments are packed into its Args.
+        /// </summary>
+        public static unsafe void Write(IList<CustomAttributeData> attributes, nint attributeKlass, IntPtr context, delegate* unmanaged[Cdecl]<IntPtr, int, int, Header*> allocateFunc)
+        {
+            var attributeType = attributeKlass.TypeFromHandleIntPtr();
+            var index = 0;
+            foreach (var attribute in attributes)
+            {
+                if (!attributeType.IsAssignableFrom(attribute.AttributeType))
+                    continue;
+
+                var arguments = attribute.ConstructorArguments;
+                var header = allocateFunc(context, index++, arguments.Count);
+                header->ArgCount = arguments.Count;
+                header->Class = attribute.AttributeType.TypeHandleIntPtr();
+                for (var i = 0; i < arguments.Count; i++)
+                    header->Args[i] = Pack(arguments[i].Value);
+            }
+        }
+
         private static Arg Pack(object value)
         {
             var arg = new Arg();

@@ -9,7 +9,7 @@ namespace Unity.Private.Scripting
         /// <summary>
         /// True for failures to find, load or read an assembly or its types.
         /// </summary>
-        public static bool IsInvalidAssemblyRelatedException(Exception e)
+        public static bool IsInvalidAssemblyRelatedException(this Exception e)
         {
             return e is TypeLoadException || e is ReflectionTypeLoadException || e is FileNotFoundException || e is BadImageFormatException || e is FileLoadException;
         }

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using Unity.Private.Scripting.AssemblyLoader;
 using Unity.Private.Scripting.Interop;
 using Unity.Scripting.Marshalling;
+using UnityEngine.Scripting;
 
 namespace Unity.Private.Scripting
 {

@@ -26,7 +26,7 @@ namespace Unity.Private.Scripting
             // The pointer must be stored before the profiler setup below, which reads through it.
             // InitManaged also reads it later.
             NativeSupport.s_HostStructNative = functionStructNative;
-            Unity.Scripting.Profiling.Initialize(s_HostStructNative->profiler_callbacks);
+            Unity.Scripting.Profiling.Profiling.Initialize(s_HostStructNative->profiler_callbacks);
 
             Unity.Scripting.LifecycleManagement.BindingsCheckHooks.Set(&Lifecycle.SuspendLoadCallbackChecks, &Lifecycle.RestoreLoadCallbackChecks);
             Initialization.ManagedRuntimeInitialization();

@@ -3,16 +3,16 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
 [ObfuscatedName("<Module>")]
-public class _Module_ : Il2CppObjectBase
+public class UnityAnalyticsModule : Il2CppObjectBase
 {
 	/// <summary>
 	/// Runs once before first use, so every wrapper and the type getter share one native class
 	/// pointer looked up by assembly, empty namespace and name.
 	/// </summary>
-	static _Module_() => Il2CppClassPointerStore<_Module_>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("UnityEngine.UnityAnalyticsModule.dll", "", "<Module>");
+	static UnityAnalyticsModule() => Il2CppClassPointerStore<UnityAnalyticsModule>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("UnityEngine.UnityAnalyticsModule.dll", "", "<Module>");
 
 
-	public _Module_(IntPtr pointer)
+	public UnityAnalyticsModule(IntPtr pointer)
 		: base(pointer)
 	{
 	}
@@ -24,7 +24,7 @@ public class _Module_ : Il2CppObjectBase
 		get
 		{
 			// Builds the type from the cached class pointer set by the static constructor.
-			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<_Module_>.NativeClassPtr));
+			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<UnityAnalyticsModule>.NativeClassPtr));
 		}
 	}
 }

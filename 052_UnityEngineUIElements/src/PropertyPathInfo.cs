@@ -24,7 +24,7 @@ public sealed class PropertyPathInfo : Il2CppSystem.ValueType
         };
         // The native constructor runs on the struct's data, so the boxed object is unboxed to get
         // that address rather than passing the object header.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_byref_PropertyPath_Type_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_byref_PropertyPath_Type_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), arguments, out exception);
         // A native exception is only recorded in exception; this call rethrows it on the managed
         // side.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
-using UnityEngine.Yoga;
 using Color = UnityEngine.Color;
-using Cursor = UnityEngine.UIElements.Cursor;
-using Event = UnityEngine.Event;
 
 namespace UnityEngine.UIElements
 {

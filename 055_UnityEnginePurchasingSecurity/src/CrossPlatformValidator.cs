@@ -32,7 +32,7 @@ public class CrossPlatformValidator : Il2CppSystem.Object
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(appBundleId);
 		// The native object was already allocated by the chained constructor, so this call only
 		// runs the native constructor body on it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception comes back through exc rather than unwinding, so it must be rethrown
 		// here or it would be silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,7 +47,7 @@ public class CrossPlatformValidator : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(unityIAPReceipt);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_Il2CppReferenceArray_1_IPurchaseReceipt_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_Il2CppReferenceArray_1_IPurchaseReceipt_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A null native result maps to null rather than an empty array, so callers must check for

@@ -42,7 +42,7 @@ namespace UnityEngine
             ptr[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(className);
             IL2CPP.il2cpp_runtime_invoke(UnityEngine.AndroidJavaClass.NativeMethodInfoPtr_Method_Public_Void_String_0,
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-                ref exception);
+                out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -60,7 +60,7 @@ namespace UnityEngine
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnityEngine.AndroidJavaObject
                 .NativeMethodInfoPtr_Method_Internal_Void_0,
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null,
-                ref exception);
+                out exception);
             // Turns a native exception reported through the out pointer into a managed throw, so a
             // failed constructor never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -88,7 +88,7 @@ namespace UnityEngine
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnityEngine.AndroidJavaObject
                 .NativeMethodInfoPtr_Method_Public_Void_String_ArrayOf_Object_0,
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-                ref exception);
+                out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -131,7 +131,7 @@ namespace UnityEngine
                     UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this),
                     UnityEngine.AndroidJavaObject.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0),
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null,
-                ref exception);
+                out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -149,7 +149,7 @@ namespace UnityEngine
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnityEngine.AndroidJavaObject
                 .NativeMethodInfoPtr_Call_Public_Void_String_ArrayOf_Object_1,
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-                ref exception);
+                out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -167,7 +167,7 @@ namespace UnityEngine
             // static constructor.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Get_Public_FieldType_String_0<FieldType>.Pointer,
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-                ref exception);
+                out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<FieldType>(intPtr, false, true);
         }
@@ -185,7 +185,7 @@ namespace UnityEngine
             IntPtr intPtr =
                 IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetStatic_Public_FieldType_String_1<FieldType>.Pointer,
                     UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-                    ref exception);
+                    out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<FieldType>(intPtr, false, true);
         }
@@ -203,7 +203,7 @@ namespace UnityEngine
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(args);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Call_Public_ReturnType_String_ArrayOf_Object_0<ReturnType>.Pointer,
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-                ref exception);
+                out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<ReturnType>(intPtr, false, true);
         }
@@ -218,7 +218,7 @@ namespace UnityEngine
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                 MethodInfoStoreGeneric_CallStatic_Public_ReturnType_String_ArrayOf_Object_1<ReturnType>.Pointer,
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-                ref exception);
+                out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<ReturnType>(intPtr, false, true);
         }
@@ -235,7 +235,7 @@ namespace UnityEngine
                     UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this),
                     UnityEngine.AndroidJavaObject.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0),
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null,
-                ref exception);
+                out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -12,7 +12,7 @@ namespace UnityEngine
     /// </summary>
     [Serializable]
     [RequiredByNativeCode]
-    public sealed class AnimatableFloatChannels : IEnumerable<KeyValuePair<string, float>>
+    public sealed partial class AnimatableFloatChannels : IEnumerable<KeyValuePair<string, float>>
     {
         /// <summary>
         /// Names and values are parallel arrays, and index i in each belongs to the same channel.
@@ -174,7 +174,7 @@ namespace UnityEngine
     /// </summary>
     [Serializable]
     [RequiredByNativeCode]
-    public sealed class AnimatableIntChannels : IEnumerable<KeyValuePair<string, int>>
+    public sealed partial class AnimatableIntChannels : IEnumerable<KeyValuePair<string, int>>
     {
         /// <summary>
         /// Same layout and rules as AnimatableFloatChannels: parallel names and values, a hash

@@ -9,7 +9,7 @@ namespace UnityEngine
     // Name hashes are a derived cache, rebuilt lazily after the names array is replaced by serialization.
     [Serializable]
     [RequiredByNativeCode]
-    public sealed class AnimatableObjectChannels : IEnumerable<KeyValuePair<string, Object>>
+    public sealed partial class AnimatableObjectChannels : IEnumerable<KeyValuePair<string, Object>>
     {
         [SerializeField]
         private string[] m_Names = Array.Empty<string>();

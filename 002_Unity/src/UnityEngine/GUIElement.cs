@@ -30,7 +30,7 @@ namespace UnityEngine
             IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(camera);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUIElement.NativeMethodInfoPtr_GetScreenRect_Public_Rect_Camera_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUIElement.NativeMethodInfoPtr_GetScreenRect_Public_Rect_Camera_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Rect is a value type, so the native call returns a boxed object; unboxing gives a
             // pointer to its data, which is copied out here.
@@ -41,7 +41,7 @@ namespace UnityEngine
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUIElement.NativeMethodInfoPtr_GetScreenRect_Public_Rect_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUIElement.NativeMethodInfoPtr_GetScreenRect_Public_Rect_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Rect*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -54,7 +54,7 @@ namespace UnityEngine
             IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(camera);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUIElement.NativeMethodInfoPtr_GetCameraOrWindowRect_Private_Static_Rect_Camera_0, IntPtr.Zero, (void**)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUIElement.NativeMethodInfoPtr_GetCameraOrWindowRect_Private_Static_Rect_Camera_0, IntPtr.Zero, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Rect*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -66,7 +66,7 @@ namespace UnityEngine
             : base(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GUIElement>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(GUIElement.NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GUIElement.NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -12,7 +12,7 @@ namespace UnityEngine
         {
             System.IntPtr exc = default;
             System.IntPtr* param = stackalloc System.IntPtr[0];
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -25,7 +25,7 @@ namespace UnityEngine
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
                 System.IntPtr* param = stackalloc System.IntPtr[0];
-                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_color_Public_get_Color_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_color_Public_get_Color_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(UnityEngine.Color*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -44,7 +44,7 @@ namespace UnityEngine
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
                 System.IntPtr* param = stackalloc System.IntPtr[0];
-                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_texture_Public_get_Texture_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_texture_Public_get_Texture_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : new UnityEngine.Texture(ret);
             }
@@ -54,7 +54,7 @@ namespace UnityEngine
                 System.IntPtr exc = default;
                 System.IntPtr* param = stackalloc System.IntPtr[1];
                 *(System.IntPtr*)(param + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
-                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_texture_Public_set_Void_Texture_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_texture_Public_set_Void_Texture_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -68,7 +68,7 @@ namespace UnityEngine
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
                 System.IntPtr* param = stackalloc System.IntPtr[0];
-                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pixelInset_Public_get_Rect_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pixelInset_Public_get_Rect_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(UnityEngine.Rect*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -87,7 +87,7 @@ namespace UnityEngine
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
                 System.IntPtr* param = stackalloc System.IntPtr[0];
-                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_border_Public_get_RectOffset_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_border_Public_get_RectOffset_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : new UnityEngine.RectOffset(ret);
             }
@@ -97,7 +97,7 @@ namespace UnityEngine
                 System.IntPtr exc = default;
                 System.IntPtr* param = stackalloc System.IntPtr[1];
                 *(System.IntPtr*)(param + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
-                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_border_Public_set_Void_RectOffset_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_border_Public_set_Void_RectOffset_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -130,7 +130,7 @@ namespace UnityEngine
         {
             System.IntPtr exc = default;
             System.IntPtr* param = stackalloc System.IntPtr[0];
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -20,7 +20,7 @@ namespace UnityEngine
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* parameters = null;
 				// The getter takes no arguments, so a null parameter array is passed.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 				// A native exception is rethrown here before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero native pointer means the mask has no sprite, so null is returned instead

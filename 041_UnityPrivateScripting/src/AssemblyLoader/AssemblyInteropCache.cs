@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Reflection.Metadata;
 using System.Reflection.Metadata.Ecma335;
 using System.Runtime.InteropServices;
-using NativeSupport;
+using static Unity.Private.Scripting.NativeSupport;
 
 namespace Unity.Private.Scripting.AssemblyLoader
 {

@@ -9,13 +9,10 @@ using System.Runtime.Loader;
 using System.Text.Json;
 using System.Linq;
 using Unity.Private.Scripting.AssemblyLoader.AssemblyResolver;
-using Unity.Private.Scripting.AssemblyLoader.NativeForwarding;
 using Unity.Private.Scripting.CodeReload;
 using Unity.Scripting;
 using Unity.Scripting.LifecycleManagement;
 using Unity.Scripting.Profiling;
-using Unity.Scripting.ScriptCompilation;
-using Unity.Scripting.Stripped;
 using Unity.Private.Scripting.StartupJit;
 
 namespace Unity.Private.Scripting.AssemblyLoader
@@ -226,6 +223,78 @@ namespace Unity.Private.Scripting.AssemblyLoader
             return alcTarget == TargetAlc.Unity
                 ? FormattableString.Invariant($"Unity Modules #{alcId}")
                 : FormattableString.Invariant($"{alcTarget.ToString()} #{alcId}");
+        }
+
+        /// <summary>
+        /// Builds the resolver from the providers (duplicates filtered: lower context, then higher
+        /// version; forwarded system assemblies kept in Default; in safe mode only allowlisted user
+        /// assemblies load initially), creates the contexts missing above the kept ones (Unity, then
+        /// User, each nested in the one before) and loads the initial-load assemblies into them in
+        /// (TargetAlc, name) order. Returns the contexts that were filled, in load order: Default
+        /// too on the first call, afterwards only the new ones.
+        /// </summary>
+        public List<UnityAssemblyLoadContextWrapper> LoadInitialAssemblies(bool safeMode)
+        {
+            using var _ = NativeLoadAssembliesMarker.Auto();
+
+            List<AssemblyResolution> userAssemblies;
+            using (InitializeAssemblyResolversMarker.Auto())
+            {
+                var userAssembliesProvider = string.IsNullOrEmpty(_userAssembliesPath)
+                    ? null
+                    : new DirectoryResolutionsProvider(_defaultOnly ? TargetAlc.Default : TargetAlc.User, _userAssembliesPath, true, "<user assemblies directory>");
+                userAssemblies = GetUserAssemblies(userAssembliesProvider);
+                IAssemblyResolutionsProvider userProvider = new ListResolutionsProvider(userAssemblies);
+                if (safeMode)
+                    userProvider = new InitialLoadFilteringResolutionsProvider(userProvider, _safeModeUserAssemblyAllowlist ?? Array.Empty<string>());
+
+                var providers = new[] { _bclAssemblyResolutionsProvider, _scriptingCoreAssemblyResolutionsProvider, _platformModulesAssemblyResolutionsProvider, userProvider };
+                IAssemblyResolver resolver = new ExternalAssembliesResolver(new DefaultResolver(
+                    new DuplicateFilteringResolutionsProvider(providers.Where(p => p != null).ToArray())));
+                if (_forwardedAssemblyNames != null)
+                    resolver = new OverrideResolver(TargetAlc.Default, _forwardedAssemblyNames, resolver);
+                _assemblyResolver = resolver;
+            }
+
+            var loadingAlcs = new List<UnityAssemblyLoadContextWrapper>();
+            using (InitializeAssemblyLoadContextsMarker.Auto())
+            {
+                foreach (var alc in UnityAssemblyLoadContextWrapper.ActiveAssemblyLoadContexts)
+                    alc.AssemblyResolver = _assemblyResolver;
+                if (!_doneInitialLoad)
+                    loadingAlcs.Add(UnityAssemblyLoadContextWrapper.Default);
+
+                var lastTarget = _defaultOnly ? TargetAlc.Default : TargetAlc.User;
+                for (var target = (TargetAlc)UnityAssemblyLoadContextWrapper.ActiveAssemblyLoadContexts.Length; target <= lastTarget; target++)
+                {
+                    using var __ = CreateAndSetChildDomainMarker.Auto();
+                    var alc = UnityAssemblyLoadContextWrapper.CreateChild(_assemblyResolver, _nativeLibraryResolver, CreateAlcName, isCollectible: true);
+                    if (alc.TargetAlc == TargetAlc.User)
+                        alc.UserAssemblyValidator = _userAssemblyValidator;
+                    loadingAlcs.Add(alc);
+                }
+            }
+
+            _userAssemblyValidator?.BeginValidation(userAssemblies, _assemblyResolver);
+
+            var loadedAssemblies = new List<System.Reflection.Assembly>();
+            _startupJitWarmup.BeginBatch();
+            using (LoadAssembliesMarker.Auto())
+            {
+                foreach (var resolution in _assemblyResolver.GetInitialLoadedAssemblies())
+                {
+                    // Contexts kept from before already hold their assemblies.
+                    var alc = loadingAlcs.Find(a => a.TargetAlc == resolution.TargetAlc);
+                    if (alc == null)
+                        continue;
+                    using var __ = EnableDetailedProfiling ? LoadAssemblyMarker.Auto(resolution.Name.Name) : default;
+                    loadedAssemblies.Add(alc.GetOrLoadFromAssemblyPath(resolution.Path, resolution.Name));
+                }
+            }
+            _startupJitWarmup.EndBatch(loadedAssemblies);
+
+            _doneInitialLoad = true;
+            return loadingAlcs;
         }
 
         // This returns a list of UnityAssemblyLoadContext instances that need to be unloaded exposed via an enumerable.

@@ -14,8 +14,7 @@ using System.Runtime.Loader;
 using System.Threading.Tasks.Sources;
 using Microsoft.Win32.SafeHandles;
 using Unity.Private.Scripting.Interop;
-using static Unity.Private.Scripting.AssemblyLoader.AssemblyResolver;
-using static Unity.Private.Scripting.CoreClrEntryPoints;
+using Unity.Private.Scripting.AssemblyLoader.AssemblyResolver;
 using Debug = Unity.Scripting.Debug;
 
 namespace Unity.Private.Scripting.AssemblyLoader
@@ -53,8 +52,16 @@ namespace Unity.Private.Scripting.AssemblyLoader
         private static void SetupAssemblyLocationResolution()
         {
             // ALC imports, unsafe acccessor, static members across all ALCs
-            ref Func<Assembly, string, string> resolveAssemblyLocationOverrideStatic = ref GetResolveAssemblyLocationOverrideStaticFromType((System.Runtime.Loader.AssemblyLoadContext)null);
-            resolveAssemblyLocationOverrideStatic = ResolveAssemblyLocation;
+            try
+            {
+                ref Func<Assembly, string, string> resolveAssemblyLocationOverrideStatic = ref GetResolveAssemblyLocationOverrideStaticFromType((System.Runtime.Loader.AssemblyLoadContext)null);
+                resolveAssemblyLocationOverrideStatic = ResolveAssemblyLocation;
+            }
+            catch (MissingFieldException)
+            {
+                // Only the engine's own runtime has this field; on stock .NET, Assembly.Location
+                // stays the runtime's and Extensions.GetAssemblyLocation reads the cache instead.
+            }
             return;
 
             static string

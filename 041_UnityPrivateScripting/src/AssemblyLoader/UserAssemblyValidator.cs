@@ -81,6 +81,24 @@ namespace Unity.Private.Scripting.AssemblyLoader
         }
 
         /// <summary>
+        /// Reports, once per assembly, the references of a user assembly recorded by
+        /// BeginValidation that neither the resolver nor the runtime provides. Other assemblies are
+        /// not checked.
+        /// </summary>
+        public void ValidateLoadedAssembly(string assemblyPath, Stream assemblyStream)
+        {
+            if (!_userAssemblyNamesByPath.TryGetValue(assemblyPath, out var name))
+                return;
+
+            using var _ = ValidateMarker.Auto();
+            var unresolved = _getReferencedAssemblyNames(assemblyStream)
+                .Where(reference => _resolver.Resolve(reference) == null && !_runtimeProvidedAssemblyNames.Contains(reference))
+                .ToList();
+            if (unresolved.Count > 0)
+                _reporter.Report(name, _getProjectPath(assemblyPath), string.Join("\n", unresolved));
+        }
+
+        /// <summary>
         /// Collects simple names without extension, e.g. "/lib/System.Runtime.dll" becomes
         /// "System.Runtime". Names found in both sources appear once, and APP_PATHS directories
         /// that do not exist are skipped.

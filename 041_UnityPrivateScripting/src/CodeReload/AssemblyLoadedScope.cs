@@ -3,7 +3,7 @@ using System.Runtime.Loader;
 using Unity.Private.Scripting.AssemblyLoader;
 using Unity.Scripting;
 using Unity.Scripting.LifecycleManagement;
-using static Unity.Scripting.Profiling;
+using Unity.Scripting.Profiling;
 
 namespace Unity.Private.Scripting.CodeReload;
 

@@ -1,9 +1,8 @@
 using Unity.Scripting;
 using Unity.Scripting.LifecycleManagement;
-using Unity.Scripting.Metrics;
 using Unity.Scripting.Profiling;
 
-namespace Unity.Private.Scripting.CodeReload;
+namespace Unity.Private.Scripting.AssemblyLoader;
 
 static class CodeReloadDiagnostic
 {

@@ -6,12 +6,12 @@ using Unity.Private.Scripting.AssemblyLoader;
 using Unity.Private.Scripting.StartupJit;
 using Unity.Scripting;
 using Unity.Scripting.LifecycleManagement;
-using Unity.Scripting.Logging;
-using static Unity.Scripting.Profiling;
+using Unity.Scripting.Profiling;
 
 using AssemblyResolver = Unity.Private.Scripting.AssemblyLoader.AssemblyResolver;
 
 namespace Unity.Private.Scripting.CodeReload;
+using Profiling = Unity.Scripting.Profiling.Profiling;
 
 internal sealed partial class CodeReloadManager : IDisposable
 {

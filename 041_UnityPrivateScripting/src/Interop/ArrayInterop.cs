@@ -7,7 +7,7 @@ using static Unity.Private.Scripting.Interop.Extensions;
 namespace Unity.Private.Scripting.Interop;
 
 [NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", "EmbeddingInterop")]
-internal static class ArrayInterop
+internal static partial class ArrayInterop
 {
     /// <summary>
     /// An exception escaping an UnmanagedCallersOnly method ends the process, so it is logged as

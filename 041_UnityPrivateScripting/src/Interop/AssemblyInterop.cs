@@ -3,6 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Unity.Scripting.AssemblyManagement;
 using Unity.Scripting.GeneratorApi;
 
 namespace Unity.Private.Scripting.Interop
@@ -118,6 +119,18 @@ namespace Unity.Private.Scripting.Interop
             }
 
             return false;
+        }
+
+        /// <summary>
+        /// The assemblies seen from the current context and its parents, as
+        /// ICurrentAssemblyLoadContext lists them.
+        /// </summary>
+        public static void assembly_get_all_loaded(IntPtr vectorPtr, delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr*> initializeVectorFunc)
+        {
+            var assemblies = ICurrentAssemblyLoadContext.Instance.GetLoadedAssemblies();
+            var items = initializeVectorFunc(vectorPtr, assemblies.Count);
+            for (var i = 0; i < assemblies.Count; i++)
+                items[i] = assemblies[i].AssemblyHandleIntPtr();
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ using Unity.Scripting.GeneratorApi;
 namespace Unity.Private.Scripting.Interop
 {
     [NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "assemblyloader", "EmbeddingInterop")]
-    internal static unsafe class AssemblyLoadContextInterop
+    internal static unsafe partial class AssemblyLoadContextInterop
     {
         /// <summary>
         /// This single cache is shared by loading from a path and by lookup by name, so both routes

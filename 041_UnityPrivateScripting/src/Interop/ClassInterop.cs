@@ -546,6 +546,95 @@ namespace Unity.Private.Scripting.Interop
             return IntPtr.Zero;
         }
 
+        const BindingFlags DeclaredMembers = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+
+        [UnconditionalSuppressMessage("ILLinker", "IL2070", Justification = "This method is called by native code.  It's accepted that we can't track this properly")]
+        static unsafe void WriteFields(IntPtr klass, bool includeBaseTypes, BindingFlags flags, IntPtr vectorPtr, delegate* unmanaged[Cdecl]<IntPtr, int, ScriptingFieldPtr*> initializeVectorFunc)
+        {
+            // Literal fields have no storage, so they are not reported, as in class_get_field_from_name.
+            var fields = new List<FieldInfo>();
+            for (var type = klass.TypeFromHandleIntPtr(); type != null; type = includeBaseTypes ? type.BaseType : null)
+                foreach (var field in type.GetFields(flags))
+                    if (!field.IsLiteral)
+                        fields.Add(field);
+
+            var items = initializeVectorFunc(vectorPtr, fields.Count);
+            for (var i = 0; i < fields.Count; i++)
+            {
+                items[i].FieldHandle = fields[i].FieldHandle.FieldHandleIntPtr();
+                items[i].DeclaringTypeHandle = fields[i].DeclaringType.TypeHandleIntPtr();
+            }
+        }
+
+        static unsafe void WriteTypeHandles(Type[] types, IntPtr vectorPtr, delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr*> initializeVectorFunc)
+        {
+            var items = initializeVectorFunc(vectorPtr, types.Length);
+            for (var i = 0; i < types.Length; i++)
+                items[i] = types[i].TypeHandleIntPtr();
+        }
+
+        public static unsafe void class_get_fields([NativeType("ScriptingCoreClass*")] IntPtr klass, IntPtr vectorPtr, bool includeBaseTypes, delegate* unmanaged[Cdecl]<IntPtr, int, ScriptingFieldPtr*> initializeVectorFunc)
+        {
+            WriteFields(klass, includeBaseTypes, DeclaredMembers, vectorPtr, initializeVectorFunc);
+        }
+
+        public static unsafe void class_get_instance_fields([NativeType("ScriptingCoreClass*")] IntPtr klass, IntPtr vectorPtr, bool includeBaseTypes, delegate* unmanaged[Cdecl]<IntPtr, int, ScriptingFieldPtr*> initializeVectorFunc)
+        {
+            WriteFields(klass, includeBaseTypes, DeclaredMembers & ~BindingFlags.Static, vectorPtr, initializeVectorFunc);
+        }
+
+        [UnconditionalSuppressMessage("ILLinker", "IL2075", Justification = "This method is called by native code.  It's accepted that we can't track this properly")]
+        public static unsafe void class_get_methods([NativeType("ScriptingCoreClass*")] IntPtr klass, IntPtr vectorPtr, bool includeBaseTypes, delegate* unmanaged[Cdecl]<IntPtr, int, ScriptingMethodPtr*> initializeVectorFunc)
+        {
+            // Constructors are methods to native code, as in class_get_method_from_name_filter.
+            var methods = new List<MethodBase>();
+            for (var type = klass.TypeFromHandleIntPtr(); type != null; type = includeBaseTypes ? type.BaseType : null)
+            {
+                methods.AddRange(type.GetConstructors(DeclaredMembers));
+                methods.AddRange(type.GetMethods(DeclaredMembers));
+            }
+
+            var items = initializeVectorFunc(vectorPtr, methods.Count);
+            for (var i = 0; i < methods.Count; i++)
+            {
+                items[i].MethodHandle = methods[i].MethodHandle.MethodHandleIntPtr();
+                items[i].DeclaringTypeHandle = methods[i].DeclaringType.TypeHandleIntPtr();
+            }
+        }
+
+        [UnconditionalSuppressMessage("ILLinker", "IL2075", Justification = "This method is called by native code.  It's accepted that we can't track this properly")]
+        public static unsafe void class_get_field_names([NativeType("ScriptingCoreClass*")] IntPtr klass, IntPtr vectorPtr, delegate* unmanaged[Cdecl]<IntPtr, int, void> resizeVectorFunc, delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr> getElementFunc)
+        {
+            // The names that class_get_field_from_name finds: each goes into the core string the
+            // native vector holds at that index.
+            var fields = klass.TypeFromHandleIntPtr().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            var names = new List<string>();
+            foreach (var field in fields)
+                if (!field.IsLiteral)
+                    names.Add(field.Name);
+
+            resizeVectorFunc(vectorPtr, names.Count);
+            for (var i = 0; i < names.Count; i++)
+                NativeSupport.AssignStringToCoreStringAsPtr(names[i], getElementFunc(vectorPtr, i));
+        }
+
+        public static unsafe void class_get_generic_arguments([NativeType("ScriptingCoreClass*")] IntPtr klass, IntPtr vectorPtr, delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr*> initializeVectorFunc)
+        {
+            WriteTypeHandles(klass.TypeFromHandleIntPtr().GetGenericArguments(), vectorPtr, initializeVectorFunc);
+        }
+
+        [UnconditionalSuppressMessage("ILLinker", "IL2070", Justification = "This method is called by native code.  It's accepted that we can't track this properly")]
+        public static unsafe void class_get_interfaces([NativeType("ScriptingCoreClass*")] IntPtr klass, IntPtr vectorPtr, delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr*> initializeVectorFunc)
+        {
+            WriteTypeHandles(klass.TypeFromHandleIntPtr().GetInterfaces(), vectorPtr, initializeVectorFunc);
+        }
+
+        [UnconditionalSuppressMessage("ILLinker", "IL2070", Justification = "This method is called by native code.  It's accepted that we can't track this properly")]
+        public static unsafe void class_get_nested_types([NativeType("ScriptingCoreClass*")] IntPtr klass, IntPtr vectorPtr, delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr*> initializeVectorFunc)
+        {
+            WriteTypeHandles(klass.TypeFromHandleIntPtr().GetNestedTypes(BindingFlags.Public | BindingFlags.NonPublic), vectorPtr, initializeVectorFunc);
+        }
+
         public static int class_array_element_size([NativeType("ScriptingCoreClass*")] IntPtr klass)
         {
             return NativeSupport.SizeOfType(klass.TypeFromHandleIntPtr());

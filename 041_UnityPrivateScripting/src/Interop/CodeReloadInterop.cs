@@ -12,7 +12,7 @@ using Unity.Scripting.LifecycleManagement;
 namespace Unity.Private.Scripting.Interop;
 
 [NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "codereload")]
-internal static class CodeReloadInterop
+internal static partial class CodeReloadInterop
 {
     /// <summary>
     /// Ties one manager to the callback provider it installs, so both are created and disposed

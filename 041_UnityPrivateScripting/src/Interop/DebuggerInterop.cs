@@ -4,7 +4,7 @@ using Unity.Scripting.GeneratorApi;
 namespace Unity.Private.Scripting.Interop;
 
 [NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", "EmbeddingInterop")]
-internal static class DebuggerInterop
+internal static partial class DebuggerInterop
 {
     /// <summary>
     /// This reports only whether a managed debugger is attached to this process.

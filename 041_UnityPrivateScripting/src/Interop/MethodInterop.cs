@@ -15,8 +15,8 @@ namespace Unity.Private.Scripting.Interop;
 /// Every method handle is resolved together with a class handle, passed as klass or declaringType,
 /// and both must describe the same method.
 /// </summary>
-[NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", from: "EmbeddingInterop")]
-static class MethodInterop
+[NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", groupIncludeName: "EmbeddingInterop")]
+static partial class MethodInterop
 {
     // Cache for MethodBase.GetParameters
     [NoAutoStaticsCleanup]

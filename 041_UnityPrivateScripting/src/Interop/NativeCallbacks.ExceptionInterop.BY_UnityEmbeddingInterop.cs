@@ -11,7 +11,7 @@ namespace Unity.Private.Scripting.Interop
 /// it.
 /// </summary>
 [global::Unity.Scripting.GeneratorApi.NativeCallbacks(global::Unity.Scripting.GeneratorApi.GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", "EmbeddingInterop")]
-internal static class ExceptionInterop
+internal static partial class ExceptionInterop
 {
     [UnconditionalSuppressMessage("ILLinker","IL2072",Justification="This method is called by native code.  It's accepted that we can't track this properly")][return: global::Unity.Scripting.GeneratorApi.NativeType("ScriptingCoreException*")]
     public static unsafe IntPtr exception_from_name_msg([global::Unity.Scripting.GeneratorApi.NativeType("ScriptingCoreImage*")]IntPtr image,[global::Unity.Scripting.GeneratorApi.NativeType("const char*")] sbyte* name_space,int namespaceLength,[global::Unity.Scripting.GeneratorApi.NativeType("const char*")] sbyte* name,int nameLength,[global::Unity.Scripting.GeneratorApi.NativeType("const char*")] sbyte* msg,int msgLength)

@@ -11,7 +11,7 @@ namespace Unity.Private.Scripting.Interop
 /// handle, and every lookup passes both.
 /// </summary>
 [global::Unity.Scripting.GeneratorApi.NativeCallbacks(global::Unity.Scripting.GeneratorApi.GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", "EmbeddingInterop")]
-internal static class FieldInterop
+internal static partial class FieldInterop
 {
     [return: global::Unity.Scripting.GeneratorApi.NativeType("ScriptingCoreObject*")]
     public static IntPtr field_get_attribute([global::Unity.Scripting.GeneratorApi.NativeType("ScriptingCoreClassField*")]IntPtr field,[global::Unity.Scripting.GeneratorApi.NativeType("ScriptingCoreClass*")]IntPtr klass,[global::Unity.Scripting.GeneratorApi.NativeType("ScriptingCoreClass*")]IntPtr attr_class)

@@ -10,7 +10,7 @@ namespace Unity.Private.Scripting.Interop
 /// target stays rooted.
 /// </summary>
 [global::Unity.Scripting.GeneratorApi.NativeCallbacks(global::Unity.Scripting.GeneratorApi.GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", "EmbeddingInterop")]
-internal static class GCHandleInterop
+internal static partial class GCHandleInterop
 {
     [return: global::Unity.Scripting.GeneratorApi.NativeType("uintptr_t")]
     public static IntPtr gchandle_new_v2([global::Unity.Scripting.GeneratorApi.NativeType("ScriptingCoreObject*")]IntPtr obj,bool pinned)

@@ -7,7 +7,7 @@ namespace Unity.Private.Scripting.Interop
 /// Garbage collector queries and requests from native code.
 /// </summary>
 [global::Unity.Scripting.GeneratorApi.NativeCallbacks(global::Unity.Scripting.GeneratorApi.GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", "EmbeddingInterop")]
-internal static class GCInterop
+internal static partial class GCInterop
 {
     [return: global::Unity.Scripting.GeneratorApi.NativeType("gint64")]
     public static long gc_get_used_size()

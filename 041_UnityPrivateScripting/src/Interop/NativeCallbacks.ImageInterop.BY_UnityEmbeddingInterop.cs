@@ -48,6 +48,20 @@ internal static partial class ImageInterop
         return (delegate*<IntPtr, Type>)method.MethodHandle.GetFunctionPointer();
     }
 
+    /// <summary>
+    /// A handle from a token does not name its declaring type, which a method or field of a
+    /// generic type needs to be resolved; the runtime's own lookups supply it.
+    /// </summary>
+    static unsafe MethodBase GetMethodFromHandle(RuntimeMethodHandle handle)
+    {
+        return MethodBase.GetMethodFromHandle(handle, s_methodGetDeclaringType(handle.Value).TypeHandle);
+    }
+
+    static unsafe FieldInfo GetFieldFromHandle(RuntimeFieldHandle handle)
+    {
+        return FieldInfo.GetFieldFromHandle(handle, s_fieldGetApproxDeclaringType(handle.Value).TypeHandle);
+    }
+
     [UnconditionalSuppressMessage("ILLinker","IL2026",Justification="This method is called by native code.  It's accepted that we can't track this properly")]
     [global::Unity.Scripting.GeneratorApi.ExceptionHandling(global::Unity.Scripting.GeneratorApi.ExceptionHandlingOptions.SilenceInvalidAssemblyExceptionsOtherwiseFatalLog)]
     [return: global::Unity.Scripting.GeneratorApi.NativeType("ScriptingCoreMethod*")]

@@ -10,8 +10,8 @@ using Unity.Scripting.LifecycleManagement;
 
 namespace Unity.Private.Scripting.Interop;
 
-[NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", from: "EmbeddingInterop")]
-static class ObjectInterop
+[NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", groupIncludeName: "EmbeddingInterop")]
+static partial class ObjectInterop
 {
     /// <summary>
     /// Cache for GetVirtualMethod

@@ -9,7 +9,7 @@ namespace Unity.Private.Scripting.Interop;
 /// ObjectTransferManager only as an opaque GCHandle pointer, from create until destroy.
 /// </summary>
 [NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "objecttransfer", "EmbeddingInterop")]
-internal static class ObjectTransferInterop
+internal static partial class ObjectTransferInterop
 {
     /// <summary>
     /// Read straight from native memory, so the native struct must have the same field order and

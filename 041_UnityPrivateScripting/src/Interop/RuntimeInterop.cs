@@ -11,7 +11,7 @@ namespace Unity.Private.Scripting.Interop;
 /// argument array. A DynamicMethod wrapper is emitted for each (method, class) pair and reused.
 /// </summary>
 [NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", "EmbeddingInterop")]
-internal static class RuntimeInterop
+internal static partial class RuntimeInterop
 {
     /// <summary>
     /// Keyed by the pair, so the same method handle under two class handles gets two entries.

@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System;
 using System.Reflection;
-using NativeSupport;
+using static Unity.Private.Scripting.NativeSupport;
 
 using static Unity.Scripting.Marshalling.ReflectionMarshalling;
 
@@ -125,6 +125,30 @@ namespace Unity.Private.Scripting.Interop
             [NativeType("void*")] IntPtr arg)
         {
             PinAndCallbackArray(p, (delegate* unmanaged[Cdecl]<byte*, int, IntPtr, void>)callback, arg);
+        }
+
+        /// <summary>
+        /// Each overload pins the object for the length of the callback only; the pointer must not
+        /// be kept after it returns.
+        /// </summary>
+        public static void PinAndCallbackString(IntPtr p, delegate* unmanaged[Cdecl]<ushort*, int, IntPtr, void> callback, IntPtr arg)
+        {
+            var s = p.ToManagedRepresentation<string>();
+            fixed (char* chars = s)
+                callback((ushort*)chars, s.Length, arg);
+        }
+
+        public static void PinAndCallbackObject(IntPtr p, int offset, delegate* unmanaged[Cdecl]<byte*, IntPtr, void> callback, IntPtr arg)
+        {
+            fixed (byte* data = new ObjectPinner(p.ToManagedRepresentation(), offset))
+                callback(data, arg);
+        }
+
+        public static void PinAndCallbackArray(IntPtr p, delegate* unmanaged[Cdecl]<byte*, int, IntPtr, void> callback, IntPtr arg)
+        {
+            var array = (Array)p.ToManagedRepresentation();
+            fixed (byte* data = new ArrayPinner(array))
+                callback(data, array.Length, arg);
         }
         #endregion
 

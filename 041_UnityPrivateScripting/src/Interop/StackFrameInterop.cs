@@ -29,6 +29,30 @@ internal static partial class StackFrameInterop
         getMethodFromNativeIP = (delegate*<IntPtr, MethodBase?>)method.MethodHandle.GetFunctionPointer();
     }
 
+    /// <summary>
+    /// False when ip is not in managed code. A native IP carries no IL offset, so no source file
+    /// or line can be found: those come back empty and 0.
+    /// </summary>
+    public static unsafe bool stackframe_from_ip(
+        [NativeType("void*")] IntPtr ip,
+        [NativeType("CoreStringPtr")] IntPtr methodNameAsCoreStringPtr,
+        [NativeType("CoreStringPtr")] IntPtr signatureAsCoreStringPtr,
+        [NativeType("CoreStringPtr")] IntPtr moduleNameAsCoreStringPtr,
+        [NativeType("CoreStringPtr")] IntPtr sourceFileAsCoreStringPtr,
+        uint* lineNumber)
+    {
+        var method = getMethodFromNativeIP(ip);
+        if (method == null)
+            return false;
+
+        NativeSupport.AssignStringToCoreStringAsPtr(method.Name, methodNameAsCoreStringPtr);
+        NativeSupport.AssignStringToCoreStringAsPtr(ReflectionFormatting.FormatMethod(method), signatureAsCoreStringPtr);
+        NativeSupport.AssignStringToCoreStringAsPtr(method.Module.Name, moduleNameAsCoreStringPtr);
+        NativeSupport.AssignStringToCoreStringAsPtr(string.Empty, sourceFileAsCoreStringPtr);
+        *lineNumber = 0;
+        return true;
+    }
+
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
     private static unsafe byte stackframe_from_ip_native(
         IntPtr ip,

@@ -7,7 +7,7 @@ using Unity.Scripting.GeneratorApi;
 namespace Unity.Private.Scripting.Interop;
 
 [NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", "EmbeddingInterop")]
-internal static class StackTraceInterop
+internal static partial class StackTraceInterop
 {
     /// <summary>
     /// basePathLength is a count of UTF-8 bytes, not characters. The result replaces

@@ -7,7 +7,7 @@ using Unity.Scripting.GeneratorApi;
 namespace Unity.Private.Scripting.Interop;
 
 [NativeCallbacks(GeneratorTypeSystem.ScriptingCoreTypes, "coreclr", "EmbeddingInterop")]
-internal static class StringInterop
+internal static partial class StringInterop
 {
     [return: NativeType("ScriptingCoreString*")]
     public static unsafe nint string_from_utf16(

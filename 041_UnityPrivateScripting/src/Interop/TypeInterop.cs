@@ -63,6 +63,56 @@ internal static partial class TypeInterop
         return type_get_type_internal(t);
     }
 
+    /// <summary>
+    /// The ECMA-335 element type of t. An enum is a value type here, not its underlying integer.
+    /// </summary>
+    static int type_get_type_internal(Type t)
+    {
+        ScriptingTypeEnum result;
+        if (t.IsByRef)
+            result = ScriptingTypeEnum.SCRIPTING_TYPE_BYREF;
+        else if (t.IsPointer)
+            result = ScriptingTypeEnum.SCRIPTING_TYPE_PTR;
+        else if (t.IsFunctionPointer)
+            result = ScriptingTypeEnum.SCRIPTING_TYPE_FNPTR;
+        else if (t.IsGenericParameter)
+            result = t.IsGenericMethodParameter ? ScriptingTypeEnum.SCRIPTING_TYPE_MVAR : ScriptingTypeEnum.SCRIPTING_TYPE_VAR;
+        else if (t.IsArray)
+            result = t.IsSZArray ? ScriptingTypeEnum.SCRIPTING_TYPE_SZARRAY : ScriptingTypeEnum.SCRIPTING_TYPE_ARRAY;
+        else if (t.IsConstructedGenericType)
+            result = ScriptingTypeEnum.SCRIPTING_TYPE_GENERICINST;
+        else if (t.IsEnum)
+            result = ScriptingTypeEnum.SCRIPTING_TYPE_VALUETYPE;
+        else if (t == typeof(void))
+            result = ScriptingTypeEnum.SCRIPTING_TYPE_VOID;
+        else if (t == typeof(IntPtr))
+            result = ScriptingTypeEnum.SCRIPTING_TYPE_I;
+        else if (t == typeof(UIntPtr))
+            result = ScriptingTypeEnum.SCRIPTING_TYPE_U;
+        else if (t == typeof(TypedReference))
+            result = ScriptingTypeEnum.SCRIPTING_TYPE_TYPEDBYREF;
+        else
+            result = Type.GetTypeCode(t) switch
+            {
+                TypeCode.Boolean => ScriptingTypeEnum.SCRIPTING_TYPE_BOOLEAN,
+                TypeCode.Char => ScriptingTypeEnum.SCRIPTING_TYPE_CHAR,
+                TypeCode.SByte => ScriptingTypeEnum.SCRIPTING_TYPE_I1,
+                TypeCode.Byte => ScriptingTypeEnum.SCRIPTING_TYPE_U1,
+                TypeCode.Int16 => ScriptingTypeEnum.SCRIPTING_TYPE_I2,
+                TypeCode.UInt16 => ScriptingTypeEnum.SCRIPTING_TYPE_U2,
+                TypeCode.Int32 => ScriptingTypeEnum.SCRIPTING_TYPE_I4,
+                TypeCode.UInt32 => ScriptingTypeEnum.SCRIPTING_TYPE_U4,
+                TypeCode.Int64 => ScriptingTypeEnum.SCRIPTING_TYPE_I8,
+                TypeCode.UInt64 => ScriptingTypeEnum.SCRIPTING_TYPE_U8,
+                TypeCode.Single => ScriptingTypeEnum.SCRIPTING_TYPE_R4,
+                TypeCode.Double => ScriptingTypeEnum.SCRIPTING_TYPE_R8,
+                TypeCode.String => ScriptingTypeEnum.SCRIPTING_TYPE_STRING,
+                _ when t == typeof(object) => ScriptingTypeEnum.SCRIPTING_TYPE_OBJECT,
+                _ => t.IsValueType ? ScriptingTypeEnum.SCRIPTING_TYPE_VALUETYPE : ScriptingTypeEnum.SCRIPTING_TYPE_CLASS,
+            };
+        return (int)result;
+    }
+
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
     private static byte type_equal_native(IntPtr type1, IntPtr type2)
     {

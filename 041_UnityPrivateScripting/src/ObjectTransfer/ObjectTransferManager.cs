@@ -1,5 +1,10 @@
 using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.Linq;
+using System.Runtime.Loader;
+using Unity.Private.Scripting.AssemblyLoader;
 using Unity.Private.Scripting.CodeReload;
+using Unity.Scripting.ObjectTransfer;
 
 namespace Unity.Private.Scripting.ObjectTransfer;
 
@@ -20,7 +25,31 @@ internal class ObjectTransferManager()
         _transferRoots = transferRoots;
     }
 
+    /// <summary>
+    /// Moves the registered roots, and the managed ones, from the unloading contexts' types to
+    /// the loading contexts' types. Null roots are skipped; each root holds its updated object.
+    /// </summary>
     public void Transfer(CodeReloadContext context)
     {
+        var objectMapper = new UnityObjectMapper();
+        var typeMapService = new TypeMapService(objectMapper, objectMapper,
+            ToAlcSet(context.UnloadingAlcs), ToAlcSet(context.LoadingAlcs), ToAlcSet(context.KeptAliveAlcs));
+        var transferContext = new TransferContext(typeMapService, new TypeSpecificServiceProvider());
+
+        var roots = new List<ITransferRoot>();
+        foreach (var root in _transferRoots)
+        {
+            if (root != null)
+                roots.Add(root);
+        }
+        roots.AddRange(ManagedTransferRootsRegistry.GetTransferRoots());
+        transferContext.TransferRoots(roots);
+    }
+
+    static ImmutableHashSet<AssemblyLoadContext> ToAlcSet(IReadOnlyList<UnityAssemblyLoadContextWrapper> alcs)
+    {
+        return alcs == null
+            ? ImmutableHashSet<AssemblyLoadContext>.Empty
+            : alcs.Select(alc => alc.UnderlyingAssemblyLoadContext).ToImmutableHashSet();
     }
 }

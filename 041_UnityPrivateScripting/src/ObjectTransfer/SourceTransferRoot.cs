@@ -19,12 +19,12 @@ internal class SourceTransferRoot(ulong instanceId, object instance) : ITransfer
     }
 
     /// <summary>
-    /// Original and updated object read the same Instance, so once SetUpdatedObject runs the
-    /// original reference is gone.
+    /// Original and updated object share Instance, so once SetUpdatedObject runs the original
+    /// reference is gone. Before that there is no updated object.
     /// </summary>
     public object GetUpdatedObject()
     {
-        return Instance;
+        return IsUpdated ? Instance : null;
     }
 
     public void SetUpdatedObject(object obj)

@@ -76,7 +76,7 @@ public partial class PaintContext : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
 			// The constructor takes no arguments, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Turns any native exception raised by the constructor into a managed one; without it
 			// a failed construction would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -92,7 +92,7 @@ public partial class PaintContext : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FindTerrainTilesUnlimited_b__0_Internal_Boolean_Terrain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FindTerrainTilesUnlimited_b__0_Internal_Boolean_Terrain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Must run before the result is unboxed, since the result is not valid when the native
 			// call threw.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -193,7 +193,7 @@ public partial class PaintContext : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -207,7 +207,7 @@ public partial class PaintContext : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
 			// The lambda returns nothing, so the invoke result is ignored and only the exception
 			// slot is checked.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GatherHeightmap_b__1_Internal_Void_ITerrainInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GatherHeightmap_b__1_Internal_Void_ITerrainInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -291,7 +291,7 @@ public partial class PaintContext : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -305,7 +305,7 @@ public partial class PaintContext : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
 			// The tile is passed as a single argument slot; a null tile is forwarded as a zero
 			// pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ScatterHeightmap_b__1_Internal_Void_ITerrainInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ScatterHeightmap_b__1_Internal_Void_ITerrainInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

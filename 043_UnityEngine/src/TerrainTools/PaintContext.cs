@@ -170,14 +170,6 @@ public partial class PaintContext : Il2CppSystem.Object
 
 	public unsafe RenderTexture oldRenderTexture { get; set; }
 
-	public unsafe Il2CppSystem.Collections.Generic.List<TerrainTile> m_TerrainTiles { get; set; }
-
-	public unsafe float m_HeightWorldSpaceMin { get; set; }
-
-	public unsafe float m_HeightWorldSpaceMax { get; set; }
-
-	public static unsafe Il2CppSystem.Action<ITerrainInfo, ToolAction, string> onTerrainTileBeforePaint { get; set; }
-
 	/// <summary>
 	/// The painted region in pixels, as a struct copied out of the native result.
 	/// </summary>
@@ -247,21 +239,6 @@ public partial class PaintContext : Il2CppSystem.Object
 			return *(Vector2*)IL2CPP.il2cpp_object_unbox(num);
 		}
 	}
-
-	/// <summary>
-	/// Lower bound on the context resolution, held in a native static field.
-	/// </summary>
-	public static unsafe int k_MinimumResolution { get; }
-
-	/// <summary>
-	/// Upper bound on the context resolution, held in a native static field.
-	/// </summary>
-	public static unsafe int k_MaximumResolution { get; }
-
-	/// <summary>
-	/// Native static list shared by all contexts rather than kept per instance.
-	/// </summary>
-	public static unsafe Il2CppSystem.Collections.Generic.List<PaintedTerrain> s_PaintedTerrain { get; set; }
 
 	/// <summary>
 	/// Resolves every native handle once, before any member of this wrapper can run. The order

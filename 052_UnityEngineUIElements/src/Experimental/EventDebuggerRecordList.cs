@@ -57,7 +57,7 @@ public class EventDebuggerRecordList : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// Allocation alone runs no constructor body; the native constructor is invoked here and
 		// any native exception is rethrown on the next line.
-		IL2CPP.il2cpp_runtime_invoke(EventDebuggerRecordList.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(EventDebuggerRecordList.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

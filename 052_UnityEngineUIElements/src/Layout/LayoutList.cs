@@ -245,7 +245,7 @@ namespace UnityEngine.UIElements.Layout {
                     Il2CppException.RaiseExceptionIfNecessary(obj0);
                     // The runtime returns the current item boxed, so it is converted as a boxed
                     // value rather than read from a field address.
-                    return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ret, isFieldPointer: false, valueTypeWasReferenceType: true);
+                    return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(ret, isFieldPointer: false, valueTypeWouldBeBoxed: true);
                 }
             }
 
@@ -351,7 +351,7 @@ namespace UnityEngine.UIElements.Layout {
             public T m_Current {
                 // Reads T from the field address itself, not from a boxed return, hence the
                 // field-pointer flag.
-                get => Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>((System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Current)), isFieldPointer: true, valueTypeWasReferenceType: false);
+                get => Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>((System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Current)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
             }
         }
     }

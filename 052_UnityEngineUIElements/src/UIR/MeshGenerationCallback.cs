@@ -99,7 +99,7 @@ public sealed class MeshGenerationCallback : Il2CppSystem.MulticastDelegate
     /// Lets a managed Action be assigned where this delegate type is expected, by building a native
     /// delegate around it.
     /// </summary>
-    public static implicit operator UnityEngine.UIElements.UIR.MeshGenerationCallback(System.Action<UnityEngine.UIElements.UIR.MeshGenerationContext, Il2CppSystem.Object> d) => DelegateSupport.ConvertDelegate<UnityEngine.UIElements.UIR.MeshGenerationCallback>(d);
+    public static implicit operator UnityEngine.UIElements.UIR.MeshGenerationCallback(System.Action<MeshGenerationContext, Il2CppSystem.Object> d) => DelegateSupport.ConvertDelegate<UnityEngine.UIElements.UIR.MeshGenerationCallback>(d);
     /// <summary>
     /// Combines through the native Delegate.Combine, so the invocation order is a's entries, then
     /// b's.

@@ -13,7 +13,7 @@ namespace Unity.Private.Scripting.Interop
     /// types. That is why flags arrive as Byte rather than bool and why objects arrive as IntPtr
     /// handles.
     /// </summary>
-    static class UnityEngine_CoreModule_ProxyFunctionPointers
+    static partial class UnityEngine_CoreModule_ProxyFunctionPointers
     {
         /// <summary>
         /// External method 'PrepareMetadata'

@@ -1,0 +1,9 @@
+namespace Unity.Scripting.ObjectTransfer
+{
+    internal enum TargetValueKind
+    {
+        TransferRoot,
+        ObjectReference,
+        ValueTypeReference,
+    }
+}

@@ -1,0 +1,25 @@
+// Stand-in for the engine's UnityEngine.Bounds.
+using System;
+
+namespace UnityEngine
+{
+    [Serializable]
+    public partial struct Bounds : IEquatable<Bounds>
+    {
+        Vector3 m_Center;
+        Vector3 m_Extents;
+
+        public Bounds(Vector3 center, Vector3 size) { m_Center = center; m_Extents = size * 0.5f; }
+
+        public Vector3 center { get => m_Center; set => m_Center = value; }
+        public Vector3 extents { get => m_Extents; set => m_Extents = value; }
+        public Vector3 size { get => m_Extents * 2f; set => m_Extents = value * 0.5f; }
+        public Vector3 min => m_Center - m_Extents;
+        public Vector3 max => m_Center + m_Extents;
+
+        public bool Equals(Bounds other) => m_Center == other.m_Center && m_Extents == other.m_Extents;
+        public override bool Equals(object obj) => obj is Bounds other && Equals(other);
+        public override int GetHashCode() => HashCode.Combine(m_Center, m_Extents);
+        public override string ToString() => $"Center: {m_Center}, Extents: {m_Extents}";
+    }
+}

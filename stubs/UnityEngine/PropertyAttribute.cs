@@ -1,0 +1,10 @@
+// Stand-in for the engine's UnityEngine.PropertyAttribute as the IL2CPP proxies of part 052 use it: the proxy base of their drawer and decorator attributes, wrapping a native object pointer.
+using System;
+
+namespace UnityEngine
+{
+    public class PropertyAttribute : Il2CppSystem.Attribute
+    {
+        public PropertyAttribute(IntPtr pointer) : base(pointer) { }
+    }
+}

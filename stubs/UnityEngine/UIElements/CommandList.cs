@@ -1,0 +1,10 @@
+// Stand-in for the engine's UnityEngine.UIElements.UIR.CommandList as the IL2CPP proxies of part 052 use it: a proxy wrapping a native object pointer.
+using System;
+
+namespace UnityEngine.UIElements.UIR
+{
+    public class CommandList : Il2CppSystem.Object
+    {
+        public CommandList(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the engine's UnityEngine.UIElements.CreationContext as the IL2CPP proxies of part 052 use it: a boxed native value.
+using System;
+
+namespace UnityEngine.UIElements
+{
+    public sealed class CreationContext : Il2CppSystem.ValueType
+    {
+        public CreationContext(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the engine's UnityEngine.UIElements.IEventHandler as the IL2CPP proxies of part 052 use it: an interface proxy.
+using System;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace UnityEngine.UIElements
+{
+    public class IEventHandler : Il2CppObjectBase
+    {
+        public IEventHandler(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the engine's UnityEngine.UIElements.Layout.LayoutHandle: a native struct that the IL2CPP proxies of part 052 hold as a field; no member is named.
+
+namespace UnityEngine.UIElements.Layout
+{
+    public struct LayoutHandle
+    {
+    }
+}

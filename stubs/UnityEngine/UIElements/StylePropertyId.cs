@@ -1,0 +1,8 @@
+// Stand-in for the engine's UnityEngine.UIElements.StyleSheets.StylePropertyId: an enum the IL2CPP proxies of part 052 read from native memory; no member is named.
+
+namespace UnityEngine.UIElements.StyleSheets
+{
+    public enum StylePropertyId
+    {
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the engine's UnityEngine.UIElements.UxmlSerializableAdapterBase as the IL2CPP proxies of part 052 use it: a proxy wrapping a native object pointer; UxmlSerializableAdapter<T> overrides dataBoxed and CloneInstanceBoxed.
+using System;
+
+namespace UnityEngine.UIElements
+{
+    public abstract class UxmlSerializableAdapterBase : Il2CppSystem.Object
+    {
+        public UxmlSerializableAdapterBase(IntPtr pointer) : base(pointer) { }
+
+        public abstract Il2CppSystem.Object dataBoxed { get; set; }
+
+        public abstract Il2CppSystem.Object CloneInstanceBoxed(Il2CppSystem.Object value);
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the engine's UnityEngine.UIElements.VisualManager as the IL2CPP proxies of part 052 use it: a proxy wrapping a native object pointer.
+using System;
+
+namespace UnityEngine.UIElements
+{
+    public class VisualManager : Il2CppSystem.Object
+    {
+        public VisualManager(IntPtr pointer) : base(pointer) { }
+    }
+}

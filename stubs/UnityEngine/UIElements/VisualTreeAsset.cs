@@ -1,0 +1,10 @@
+// Stand-in for the engine's UnityEngine.UIElements.VisualTreeAsset as the IL2CPP proxies of part 052 use it: a proxy wrapping a native object pointer.
+using System;
+
+namespace UnityEngine.UIElements
+{
+    public class VisualTreeAsset : Il2CppSystem.Object
+    {
+        public VisualTreeAsset(IntPtr pointer) : base(pointer) { }
+    }
+}
