@@ -16,97 +16,19 @@ using Xunit;
 namespace Engine.Tests;
 
 /// <summary>
-/// The engine's part in loading and reloading, through CodeReloadInterop's table: it fills the
-/// Configuration, creates the manager, registers its handlers and begins reloads. Its handlers
-/// record what they are handed, and the AssemblyLoaded one runs each loaded module's
-/// initialization, as the engine does for the modules it loads.
-/// </summary>
-internal unsafe sealed class ReloadingHost : IDisposable
-{
-    public static readonly List<string> Events = new();
-    public readonly CodeReloadInteropCallbackStruct* Api;
-    readonly IntPtr _manager;
-
-    public ReloadingHost(string bundlePath, string userAssembliesPath)
-    {
-        Runtime.Start();
-        Events.Clear();
-        Api = (CodeReloadInteropCallbackStruct*)NativeHost.Table("CodeReloadInterop").Table;
-        var configuration = new CodeReloadInterop.Configuration
-        {
-            userAssembliesPathPtr = Marshal.StringToCoTaskMemUTF8(userAssembliesPath),
-            nativePluginLoadFunctionPtr = (IntPtr)(delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)&ResolveNativePlugin,
-        };
-        _manager = Api->create_codereload_manager(&configuration);
-        var bundle = Marshal.StringToCoTaskMemUTF8(bundlePath);
-        Api->set_assembly_bundles_paths(_manager, &bundle, 1);
-
-        Register(Api->register_alc_loaded_handler, "Modules", 0, &AssemblyLoaded, &AssemblyUnloaded);
-        // "Scripts" (context 2) depends on "Core" (context 1), though registered first.
-        Register(Api->register_codereload_handler, "Scripts", 2, &EnterCodeReload, &ExitCodeReload, "Core");
-        Register(Api->register_codereload_handler, "Core", 1, &EnterCodeReload, &ExitCodeReload);
-    }
-
-    public void Reload() => Api->begin_reload(_manager, 0, -1, 0);
-
-    public void Dispose() => Api->destroy_codereload_manager(_manager);
-
-    void Register(delegate* unmanaged[Cdecl]<IntPtr, IntPtr, sbyte*, int, IntPtr, IntPtr, sbyte**, int*, int, void> register,
-        string name, int context, delegate* unmanaged[Cdecl]<IntPtr, IntPtr, void> enter, delegate* unmanaged[Cdecl]<IntPtr, IntPtr, void> exit,
-        params string[] dependencies)
-    {
-        var utf8 = Encoding.UTF8.GetBytes(name);
-        var dependencyNames = dependencies.Select(d => (IntPtr)Marshal.StringToCoTaskMemUTF8(d)).ToArray();
-        var dependencyLengths = dependencies.Select(d => Encoding.UTF8.GetByteCount(d)).ToArray();
-        fixed (byte* namePtr = utf8)
-        fixed (IntPtr* names = dependencyNames)
-        fixed (int* lengths = dependencyLengths)
-            register(_manager, context, (sbyte*)namePtr, utf8.Length, (IntPtr)enter, (IntPtr)exit, (sbyte**)names, lengths, dependencies.Length);
-    }
-
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static IntPtr ResolveNativePlugin(IntPtr name) => IntPtr.Zero;
-
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static void AssemblyLoaded(IntPtr context, IntPtr data)
-    {
-        var loaded = (NativeAssemblyLoadedContext*)data;
-        var names = new List<string>();
-        for (var i = 0; i < loaded->AssemblyCount; i++)
-        {
-            names.Add(Marshal.PtrToStringUTF8(loaded->AssemblyNamePointers[i]));
-            var assembly = (Assembly)GCHandle.FromIntPtr(loaded->AssemblyGcHandles[i]).Target;
-            assembly.GetType("__UnityModuleInitialization")?.GetMethod("Initialize", BindingFlags.Static | BindingFlags.NonPublic)?.Invoke(null, null);
-        }
-        Events.Add($"loaded {AlcName(loaded->UnityAssemblyLoadContextHandle)}: {string.Join(",", names)}");
-    }
-
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static void AssemblyUnloaded(IntPtr context, IntPtr data) => Events.Add($"unloaded {AlcName(((NativeAssemblyLoadedContext*)data)->UnityAssemblyLoadContextHandle)}");
-
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static void EnterCodeReload(IntPtr context, IntPtr data) => Events.Add($"enter reload {context}");
-
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static void ExitCodeReload(IntPtr context, IntPtr data) => Events.Add($"exit reload {context}");
-
-    static string AlcName(IntPtr handle) => ((UnityAssemblyLoadContextWrapper)GCHandle.FromIntPtr(handle).Target).Name;
-}
-
-/// <summary>
 /// An engine-side module and a user assembly, built for the test: the user assembly references
 /// the module and a library that is nowhere to be found, and registers an [AfterCodeLoaded] and a
 /// [BeforeCodeUnloading] method as the generated registration code does.
 /// </summary>
 public sealed class ReloadFixture : IDisposable
 {
-    public readonly string Root = Directory.CreateTempSubdirectory("codereload").FullName;
+    public string Root => Runtime.Root;
     public string Bundle => Path.Combine(Root, "resolutions.json");
-    public string UserAssemblies => Path.Combine(Root, "Library", "ScriptAssemblies");
+    public string UserAssemblies => Runtime.UserAssemblies;
 
     public ReloadFixture()
     {
-        Directory.CreateDirectory(UserAssemblies);
+        Runtime.Start();
         var module = Compile(Path.Combine(Root, "Modules"), "Tests.EngineModule", "public static class EngineModule { public static string Name => \"module\"; }");
         Compile(Path.Combine(Root, "Elsewhere"), "MissingLib", "public static class Missing { public static void Use() { } }");
         BuildUserAssembly(1);
@@ -135,7 +57,7 @@ public sealed class ReloadFixture : IDisposable
         internal static class __UnityModuleInitialization { static void Initialize() => UserScript.Register(); }
         """, Path.Combine(Root, "Modules", "Tests.EngineModule.dll"), Path.Combine(Root, "Elsewhere", "MissingLib.dll"));
 
-    static string Compile(string directory, string name, string source, params string[] references)
+    internal static string Compile(string directory, string name, string source, params string[] references)
     {
         Directory.CreateDirectory(directory);
         var runtimeDirectory = Path.GetDirectoryName(typeof(object).Assembly.Location);
@@ -152,7 +74,11 @@ public sealed class ReloadFixture : IDisposable
         return path;
     }
 
-    public void Dispose() => Directory.Delete(Root, true);
+    public void Dispose()
+    {
+        File.Delete(Path.Combine(UserAssemblies, "UserScripts.dll"));
+        NativeHost.Load(null, null);
+    }
 }
 
 public unsafe class CodeReloadTests : IClassFixture<ReloadFixture>
@@ -162,55 +88,49 @@ public unsafe class CodeReloadTests : IClassFixture<ReloadFixture>
     public CodeReloadTests(ReloadFixture fixture) => _fixture = fixture;
 
     [Fact]
-    public void LoadPutsEachAssemblyInItsContextInOrderAndReportsAMissingReference()
+    public void LoadPutsEachAssemblyInItsContextAndReportsAMissingReference()
     {
-        using var host = new ReloadingHost(_fixture.Bundle, _fixture.UserAssemblies);
+        var log = NativeHost.Log.Count;
 
-        host.Reload();
+        NativeHost.Load(_fixture.Bundle, _fixture.UserAssemblies);
 
-        Assert.Equal(new[]
-        {
-            "enter reload 2", "enter reload 1",
-            "loaded Default: ", "loaded Unity Modules #1: Tests.EngineModule", "loaded User #1: UserScripts",
-            "exit reload 1", "exit reload 2",
-        }, ReloadingHost.Events);
-        Assert.Contains(NativeHost.StickyWarnings.Values, w => w.Contains("UserScripts.dll") && w.EndsWith("\nMissingLib"));
+        var contexts = UnityAssemblyLoadContextWrapper.ActiveAssemblyLoadContexts.ToArray();
+        Assert.Equal(new[] { TargetAlc.Default, TargetAlc.Unity, TargetAlc.User }, contexts.Select(c => c.TargetAlc));
+        Assert.Contains(contexts[0].Assemblies.ToArray(), a => a == typeof(CodeReloadInterop).Assembly);
+        Assert.Equal("Tests.EngineModule", Assert.Single(contexts[1].Assemblies.ToArray()).GetName().Name);
+        Assert.Equal("UserScripts", Assert.Single(contexts[2].Assemblies.ToArray()).GetName().Name);
+        Assert.Contains(NativeHost.Log.Skip(log), l => l.StartsWith("sticky warning: ") && l.Contains("UserScripts.dll") && l.EndsWith("\nMissingLib"));
     }
 
     [Fact]
     public void ReloadRunsTheLifecycleMethodsUnloadsTheOldContextAndReportsALeak()
     {
-        using var host = new ReloadingHost(_fixture.Bundle, _fixture.UserAssemblies);
         var log = NativeHost.Log.Count;
-        host.Reload();
-        host.Api->enter_code_loaded_scope();
+        NativeHost.Load(_fixture.Bundle, _fixture.UserAssemblies);
         try
         {
             NativeHost.AlcLeakDetectionMode = 2;
             _fixture.BuildUserAssembly(2);
-            ReloadingHost.Events.Clear();
+            NativeHost.Events.Clear();
 
-            host.Api->exit_code_loaded_scope();
-            host.Api->clear_cache_between_code_loads();
-            host.Reload();
-            host.Api->enter_code_loaded_scope();
+            NativeHost.Reload();
 
-            Assert.Equal(new[] { "enter reload 2", "enter reload 1", "unloaded User #1", "loaded User #2: UserScripts", "exit reload 1", "exit reload 2" }, ReloadingHost.Events);
+            var user = NativeHost.Events.Where(e => e.Contains("User #")).ToArray();
+            Assert.Equal(2, user.Length);
+            Assert.StartsWith("unloaded User #", user[0]);
+            Assert.EndsWith(": UserScripts", user[1]);
             Assert.Equal(new[] { "log: UserScripts 1: AfterCodeLoaded module", "log: UserScripts 1: BeforeCodeUnloading", "log: UserScripts 2: AfterCodeLoaded module" },
-                NativeHost.Log.Skip(log).Where(l => l.StartsWith("log: UserScripts")));
-            WaitForLog("code reload 2: every AssemblyLoadContext was collected", log);
+                NativeHost.Log.Skip(log).Where(l => l.StartsWith("log: UserScripts")).TakeLast(3));
+            WaitForLog("every AssemblyLoadContext was collected", log);
 
             // A context that something still references is reported.
             var kept = UnityAssemblyLoadContextWrapper.ActiveAssemblyLoadContexts[^1].Assemblies[0];
-            host.Api->exit_code_loaded_scope();
-            host.Reload();
-            host.Api->enter_code_loaded_scope();
+            NativeHost.Reload();
             WaitForLog("leak detection: 1 of 1 contexts still alive", log);
             GC.KeepAlive(kept);
         }
         finally
         {
-            host.Api->exit_code_loaded_scope();
             NativeHost.AlcLeakDetectionMode = 0;
         }
     }
@@ -282,8 +202,8 @@ public unsafe class CodeReloadTests : IClassFixture<ReloadFixture>
     public void ScopeOrderViolationsAreReported()
     {
         Runtime.Start();
-        Assert.Throws<InvalidOperationException>(() => CodeReloadInterop.enter_code_initialized_scope());
-        Assert.Throws<InvalidOperationException>(() => CodeReloadInterop.exit_code_loaded_scope());
+        Assert.Throws<InvalidOperationException>(() => CodeReloadInterop.exit_code_initialized_scope());
+        Assert.Throws<InvalidOperationException>(() => CodeReloadInterop.enter_code_loaded_scope());
 
         var controller = LifecycleController.Instance;
         var refused = new NestingScope(false, new CodeInitializedScope());

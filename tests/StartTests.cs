@@ -15,7 +15,24 @@ public static class Runtime
 {
     public static readonly string[] Argv = { "host", "start", "a", "b" };
 
-    public static IReadOnlyList<AreaTable> Start() => NativeHost.Start(Argv);
+    /// <summary>The project folder the host hands over: user assemblies go to Library/ScriptAssemblies.</summary>
+    public static readonly string Root = Directory.CreateTempSubdirectory("project").FullName;
+    public static string UserAssemblies => Path.Combine(Root, "Library", "ScriptAssemblies");
+
+    static bool s_Loaded;
+
+    /// <summary>The start, then the engine's first load of its modules and the (empty) user assemblies.</summary>
+    public static IReadOnlyList<AreaTable> Start()
+    {
+        var tables = NativeHost.Start(Argv);
+        if (!s_Loaded)
+        {
+            s_Loaded = true;
+            Directory.CreateDirectory(UserAssemblies);
+            NativeHost.Load(null, UserAssemblies);
+        }
+        return tables;
+    }
 }
 
 public unsafe class StartTests
@@ -28,8 +45,7 @@ public unsafe class StartTests
         var init = (IntPtr*)NativeHost.InitializationCallbacks;
         for (var i = 0; i < NativeHost.Areas.Length; i++)
             Assert.NotEqual(IntPtr.Zero, init[i]);
-        Assert.Equal(21, tables.Count);
-        Assert.All(tables.Skip(1), t => Assert.Equal(t.Slots, t.FilledSlots));
+        Assert.All(tables.Take(21).Skip(1), t => Assert.Equal(t.Slots, t.FilledSlots));
         Assert.Equal(Runtime.Argv, Environment.GetCommandLineArgs());
         Assert.True(NativeSupport.ReturnHandlesFromAPI);
     }

@@ -44,9 +44,12 @@ public sealed record AreaTable(string Name, IntPtr Table, int Size, int FilledSl
     public int Slots => Size / IntPtr.Size;
 }
 
-public static unsafe class NativeHost
+public static unsafe partial class NativeHost
 {
-    /// <summary>The 21 areas in the order of the runtime's InitializationCallbacks table.</summary>
+    /// <summary>
+    /// The 21 areas in the order of the runtime's InitializationCallbacks table; the tables of the
+    /// engine modules' callbacks (each module's NativeFunctionPtrs) follow them in Tables.
+    /// </summary>
     public static readonly string[] Areas =
     {
         "NativeSupport", "ArrayInterop", "AssemblyInterop", "AssemblyLoadContextInterop", "ClassInterop",
@@ -97,21 +100,30 @@ public static unsafe class NativeHost
                 slots[i](table, size);
                 tables.Add(new AreaTable(Areas[i], table, size, i == 0 ? 0 : CountFilled(table, size)));
             }
+            foreach (var module in EngineAssembly.GetTypes().Where(t => t.Name.EndsWith("_ProxyFunctionPointers") && t.GetNestedType("NativeFunctionPtrs", BindingFlags.NonPublic) != null))
+            {
+                var size = Marshal.SizeOf(module.GetNestedType("NativeFunctionPtrs", BindingFlags.NonPublic));
+                var table = (IntPtr)NativeMemory.AllocZeroed((nuint)size);
+                module.GetMethod("InitCallbackStruct", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { table, size });
+                tables.Add(new AreaTable(module.Name, table, size, CountFilled(table, size)));
+            }
             Tables = tables;
             return Tables;
         }
     }
 
+    static Assembly EngineAssembly => typeof(Unity.Private.Scripting.Interop.Extensions).Assembly;
+
     /// <summary>The address of a runtime method the host calls, as the engine looks it up.</summary>
     public static IntPtr RuntimeMethod(string typeName, string methodName)
     {
-        var type = typeof(Unity.Private.Scripting.Interop.Extensions).Assembly.GetType(typeName, true);
+        var type = EngineAssembly.GetType(typeName, true);
         return type.GetMethod(methodName, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).MethodHandle.GetFunctionPointer();
     }
 
     /// <summary>The size of an area's table, as the engine's header for that area declares it.</summary>
     public static int AreaSize(string area)
-        => Marshal.SizeOf(typeof(Unity.Private.Scripting.Interop.Extensions).Assembly.GetType($"Unity.Private.Scripting.Interop.{area}CallbackStruct", true));
+        => Marshal.SizeOf(EngineAssembly.GetType($"Unity.Private.Scripting.Interop.{area}CallbackStruct", true));
 
     public static AreaTable Table(string area) => Tables.First(t => t.Name == area);
 

@@ -94,7 +94,7 @@ internal static partial class ObjectTransferInterop
     /// Precondition: register_transfer_roots has run for this manager, and the destination length
     /// equals the number of registered roots, including null entries.
     /// </summary>
-    public static void transfer(System.IntPtr objectTransferGcHandle, System.IntPtr managedCodeReloadContextHandle, System.IntPtr destObjectTransferRoots, int destObjectTransferRootsLength)
+    public unsafe static void transfer(System.IntPtr objectTransferGcHandle, System.IntPtr managedCodeReloadContextHandle, System.IntPtr destObjectTransferRoots, int destObjectTransferRootsLength)
     {
         ObjectTransferManager objectTransferManager = GetInstanceFromIntPtr<ObjectTransferManager>(nameof(objectTransferGcHandle), objectTransferGcHandle);
         if (objectTransferManager.TransferRoots == null)
@@ -107,6 +107,14 @@ internal static partial class ObjectTransferInterop
         }
         CodeReloadContext codeReloadContext = GetInstanceFromIntPtr<CodeReloadContext>(nameof(managedCodeReloadContextHandle), managedCodeReloadContextHandle);
         objectTransferManager.Transfer(codeReloadContext);
+        // The engine reads each root's updated object back from its slot; a null root stays empty.
+        for (int i = 0; i < destObjectTransferRootsLength; i++)
+        {
+            var root = objectTransferManager.TransferRoots[i];
+            var destRoot = (ObjectTransferRoot*)destObjectTransferRoots + i;
+            destRoot->InstanceId = root?.InstanceId ?? 0;
+            destRoot->InstanceGcHandle = root == null ? System.IntPtr.Zero : root.Instance.ToNativeRepresentation();
+        }
     }
 
     /// <summary>

@@ -33,7 +33,7 @@ internal class ObjectTransferManager()
     {
         var objectMapper = new UnityObjectMapper();
         var typeMapService = new TypeMapService(objectMapper, objectMapper,
-            ToAlcSet(context.UnloadingAlcs), ToAlcSet(context.LoadingAlcs), ToAlcSet(context.KeptAliveAlcs));
+            UnloadingAlcSet(), ToAlcSet(context.LoadingAlcs), ToAlcSet(context.KeptAliveAlcs));
         var transferContext = new TransferContext(typeMapService, new TypeSpecificServiceProvider());
 
         var roots = new List<ITransferRoot>();
@@ -44,6 +44,15 @@ internal class ObjectTransferManager()
         }
         roots.AddRange(ManagedTransferRootsRegistry.GetTransferRoots());
         transferContext.TransferRoots(roots);
+    }
+
+    /// <summary>
+    /// The unloading wrappers have let go of their contexts by the time the new code is loaded;
+    /// the contexts whose unload started stay alive, and listed, while old objects reference them.
+    /// </summary>
+    static ImmutableHashSet<AssemblyLoadContext> UnloadingAlcSet()
+    {
+        return UnityAssemblyLoadContextWrapper.UnloadingAssemblyLoadContexts.Select(unloading => unloading.Item2).ToImmutableHashSet();
     }
 
     static ImmutableHashSet<AssemblyLoadContext> ToAlcSet(IReadOnlyList<UnityAssemblyLoadContextWrapper> alcs)
