@@ -38,35 +38,6 @@ public class InteropFields<T> : InteropFieldsBase, IDisposable
 /// </summary>
 public unsafe class InteropTests
 {
-    /// <summary>A host vector: the runtime asks for room for count items, two pointers each at most.</summary>
-    struct Vector { public IntPtr* Items; public int Count; }
-
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static IntPtr* AllocateVector(IntPtr vector, int count)
-    {
-        ((Vector*)vector)->Count = count;
-        return ((Vector*)vector)->Items = (IntPtr*)NativeMemory.AllocZeroed((nuint)(2 * IntPtr.Size * Math.Max(count, 1)));
-    }
-
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static void ResizeVector(IntPtr vector, int count)
-    {
-        ((Vector*)vector)->Count = count;
-        ((Vector*)vector)->Items = (IntPtr*)NativeMemory.AllocZeroed((nuint)(IntPtr.Size * Math.Max(count, 1)));
-    }
-
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static IntPtr VectorElement(IntPtr vector, int index) => (IntPtr)(((Vector*)vector)->Items + index);
-
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static AttributeArgs.Header* AllocateArgs(IntPtr context, int index, int count)
-    {
-        var header = (AttributeArgs.Header*)NativeMemory.AllocZeroed((nuint)sizeof(AttributeArgs.Header));
-        header->Args = (AttributeArgs.Arg*)NativeMemory.AllocZeroed((nuint)(sizeof(AttributeArgs.Arg) * Math.Max(count, 1)));
-        ((AttributeArgs.Header**)context)[index] = header;
-        return header;
-    }
-
     static string s_Pinned;
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
@@ -81,7 +52,7 @@ public unsafe class InteropTests
     /// <summary>A fresh core string of the host's; its text is in NativeHost.CoreStrings once assigned.</summary>
     static IntPtr CoreString() => (IntPtr)NativeMemory.AllocZeroed(8);
 
-    static T[] Items<T>(Vector v) where T : unmanaged => new ReadOnlySpan<T>(v.Items, v.Count).ToArray();
+    static T[] Items<T>(NativeHost.Vector v) where T : unmanaged => new ReadOnlySpan<T>(v.Items, v.Count).ToArray();
 
     static IntPtr Handle(Type type) => type.TypeHandle.Value;
 
@@ -127,8 +98,8 @@ public unsafe class InteropTests
         var token = stackalloc byte[8];
         Assert.Equal(1, assembly->assembly_get_pubkeytoken(corlib, (IntPtr)token));
         Assert.Equal("7CEC85D7BEA7798E", Convert.ToHexString(new ReadOnlySpan<byte>(token, 8)));
-        Vector loaded;
-        assembly->assembly_get_all_loaded((IntPtr)(&loaded), &AllocateVector);
+        NativeHost.Vector loaded;
+        assembly->assembly_get_all_loaded((IntPtr)(&loaded), NativeHost.AllocateVector);
         Assert.Contains(corlib, Items<IntPtr>(loaded));
 
         var self = Handle(typeof(InteropTests));
@@ -208,8 +179,8 @@ public unsafe class InteropTests
     {
         var klass = Table<ClassInteropCallbackStruct>("ClassInterop");
         var type = typeof(InteropFields<int>);
-        var alloc = (delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr*>)&AllocateVector;
-        Vector v;
+        var alloc = NativeHost.AllocateVector;
+        NativeHost.Vector v;
 
         klass->class_get_fields(Handle(type), (IntPtr)(&v), 0, (delegate* unmanaged[Cdecl]<IntPtr, int, ScriptingFieldPtr*>)alloc);
         Assert.Equal(new[] { "Instance", "Static" }, Items<ScriptingFieldPtr>(v).Select(f => f.FieldHandle.FieldInfoFromHandleIntPtr(f.DeclaringTypeHandle).Name).Order());
@@ -219,7 +190,7 @@ public unsafe class InteropTests
         klass->class_get_methods(Handle(type), (IntPtr)(&v), 0, (delegate* unmanaged[Cdecl]<IntPtr, int, ScriptingMethodPtr*>)alloc);
         Assert.Equal(new[] { ".ctor", "Dispose" }, Items<ScriptingMethodPtr>(v).Select(m => m.MethodHandle.MethodInfoFromHandleIntPtr(m.DeclaringTypeHandle).Name).Order());
 
-        klass->class_get_field_names(Handle(type), (IntPtr)(&v), &ResizeVector, &VectorElement);
+        klass->class_get_field_names(Handle(type), (IntPtr)(&v), NativeHost.ResizeVector, NativeHost.VectorElement);
         var names = v.Items;
         Assert.Equal(new[] { "BaseField", "Instance", "Static" }, Enumerable.Range(0, v.Count).Select(i => NativeHost.CoreStrings[(IntPtr)(names + i)]).Order());
 
@@ -274,7 +245,7 @@ public unsafe class InteropTests
         var klass = Table<ClassInteropCallbackStruct>("ClassInterop");
         var headers = stackalloc AttributeArgs.Header*[2];
 
-        klass->class_get_attribute_args(Handle(typeof(InteropTagged)), Handle(typeof(InteropTagAttribute)), (IntPtr)headers, &AllocateArgs);
+        klass->class_get_attribute_args(Handle(typeof(InteropTagged)), Handle(typeof(InteropTagAttribute)), (IntPtr)headers, NativeHost.AllocateArgs);
         var one = headers[0]->Args[0].I == 1 ? headers[0] : headers[1];
         var two = one == headers[0] ? headers[1] : headers[0];
         Assert.Equal(2, one->ArgCount);
@@ -284,7 +255,7 @@ public unsafe class InteropTests
         Assert.Equal(Handle(typeof(int)), two->Args[1].P);
 
         headers[0] = null;
-        klass->class_get_attribute_args(Handle(typeof(InteropTests)), Handle(typeof(InteropTagAttribute)), (IntPtr)headers, &AllocateArgs);
+        klass->class_get_attribute_args(Handle(typeof(InteropTests)), Handle(typeof(InteropTagAttribute)), (IntPtr)headers, NativeHost.AllocateArgs);
         Assert.True(headers[0] == null);
     }
 
@@ -358,7 +329,7 @@ public unsafe class InteropTests
         Assert.Equal(0, klass->class_get_attribute_usage(marked));
         var headers = stackalloc AttributeArgs.Header*[1];
         headers[0] = null;
-        klass->class_get_attribute_args(marked, Handle(typeof(ObsoleteAttribute)), (IntPtr)headers, &AllocateArgs);
+        klass->class_get_attribute_args(marked, Handle(typeof(ObsoleteAttribute)), (IntPtr)headers, NativeHost.AllocateArgs);
         Assert.True(headers[0] == null);
     }
 
