@@ -46,10 +46,20 @@ public static unsafe class CoreModuleTable
     public static object Target(IntPtr handle) => GCHandle.FromIntPtr(handle).Target;
 }
 
-/// <summary>The engine module's own assembly-loaded scope, as the runtime enters one for loaded assemblies.</summary>
+/// <summary>
+/// The engine module's own assembly-loaded scope, as the runtime enters one for loaded assemblies.
+/// Leaving it unloads the module's registrations: Reenter makes them again and enters a new one,
+/// as the host's next load of the module would.
+/// </summary>
 sealed class EngineLoadedScope : AssemblyLoadedScopeBase
 {
     public EngineLoadedScope() : base(new ReadOnlyAssemblyList(new[] { typeof(CoreInitializer).Assembly })) { }
+
+    public static void Reenter()
+    {
+        __UnityModuleInitialization.Initialize();
+        LifecycleController.Instance.EnterScope(new EngineLoadedScope());
+    }
 }
 
 public unsafe class CoreModuleTests
@@ -203,28 +213,20 @@ public unsafe class CoreModuleTests
     [Fact]
     public void ModuleInitializationRunsTheCoreStartUpWhenTheAssemblyIsLoaded()
     {
-        __UnityModuleInitialization.Initialize();
-        var scope = new EngineLoadedScope();
-        LifecycleController.Instance.EnterScope(scope);
-        try
-        {
-            Assert.True(Transform.s_ScriptingAccessInitialized);
-            Assert.True(EntityIdStore.s_Initialized);
-            Assert.NotNull(UnityEngine.Assertions.AssertCore.s_Fail);
-            var id = EntityId.FromULong((3UL << 40) | 42);
-            var bare = ((delegate*<EntityId, object>)TypeManagerV2.s_CreateBareObjectProxy)(id);
-            Assert.Equal(typeof(UnityEngine.Object), bare.GetType());
+        Runtime.Start();
 
-            UnityObjectRef<UnityEngine.Object> reference = (UnityEngine.Object)bare;
-            Assert.True(reference.IsValid());
-            Assert.Same(bare, (UnityEngine.Object)reference);
-            Assert.Equal(UnityObjectRef<UnityEngine.Object>.FromEntityId(id), reference);
-            Assert.False(UnityObjectRef<UnityEngine.Object>.FromEntityId(EntityId.FromULong(7)).IsValid());
-        }
-        finally
-        {
-            LifecycleController.Instance.ExitScope(scope);
-        }
+        Assert.True(Transform.s_ScriptingAccessInitialized);
+        Assert.True(EntityIdStore.s_Initialized);
+        Assert.NotNull(UnityEngine.Assertions.AssertCore.s_Fail);
+        var id = EntityId.FromULong((3UL << 40) | 42);
+        var bare = ((delegate*<EntityId, object>)TypeManagerV2.s_CreateBareObjectProxy)(id);
+        Assert.Equal(typeof(UnityEngine.Object), bare.GetType());
+
+        UnityObjectRef<UnityEngine.Object> reference = (UnityEngine.Object)bare;
+        Assert.True(reference.IsValid());
+        Assert.Same(bare, (UnityEngine.Object)reference);
+        Assert.Equal(UnityObjectRef<UnityEngine.Object>.FromEntityId(id), reference);
+        Assert.False(UnityObjectRef<UnityEngine.Object>.FromEntityId(EntityId.FromULong(7)).IsValid());
     }
 
     [Fact]

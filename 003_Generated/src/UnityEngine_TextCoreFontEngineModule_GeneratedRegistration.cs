@@ -16,6 +16,17 @@ internal static class __UnityModuleInitialization {
         // Every call to Initialize runs the whole registration pass again.
         UnityEngine__TextCoreFontEngineModule__SFR.RegisterLifecycleMethod();
         global::UnityEngine.CoreInitializer.UnityEngine_CoreInitializer_Initialize_RegisterLifecycleMethod();
+        global::Unity.Animations.AvatarBaking.Unity_Animations_AvatarBaking_RegisterBakeCallback_RegisterLifecycleMethod();
+        global::Unity.Animations.AvatarBaking.Unity_Animations_AvatarBaking_UnregisterBakeCallback_RegisterLifecycleMethod();
+        global::Unity.Animations.AvatarMaskBaking.Unity_Animations_AvatarMaskBaking_RegisterBakeCallback_RegisterLifecycleMethod();
+        global::Unity.Animations.AvatarMaskBaking.Unity_Animations_AvatarMaskBaking_UnregisterBakeCallback_RegisterLifecycleMethod();
+        global::UnityEngine__EntitiesModule__SFR.RegisterLifecycleMethod();
+        global::Unity.Entities.EntitiesInitialization.Unity_Entities_EntitiesInitialization_InitializeEntities_RegisterLifecycleMethod();
+        global::Unity.Entities.EntitiesInitialization.Unity_Entities_EntitiesInitialization_InitializeAllocatorBudgets_RegisterLifecycleMethod();
+        global::UnityEngine__SmartStringsModule__SFR.RegisterLifecycleMethod();
+        global::UnityEngine__UnityAnalyticsCommonModule__SFR.RegisterLifecycleMethod();
+        global::UnityEngine__AdaptivePerformanceModule__SFR.RegisterLifecycleMethod();
+        global::UnityEngine.Rendering.Denoising.HostMemoryDenoiser.UnityEngine_Rendering_Denoising_HostMemoryDenoiser_DisposeInstancesBeforeUnload_RegisterLifecycleMethod();
     }
 }
 

@@ -5,7 +5,7 @@ namespace UnityEngine;
 
 [NativeHeader("Modules/TerrainPhysics/TerrainCollider.h")]
 [NativeHeader("Modules/Terrain/Public/TerrainData.h")]
-public class TerrainCollider : Collider
+public partial class TerrainCollider : Collider
 {
 	public extern TerrainData terrainData
 	{

@@ -213,11 +213,11 @@ internal static partial class UnityEngine__SmartStringsModule__SFR
     private static object CreatePersistentVariablesSourceNameValuePair()
     {
         // With throwOnError set to true, Type.GetType throws instead of returning null if the type
-        // or the assembly "UnityEngine.SmartStringsModule" cannot be found. Passing true to
+        // cannot be found in the module's assembly. Passing true to
         // Activator.CreateInstance lets it use a non-public parameterless constructor; if there is
         // none, it throws MissingMethodException. The type is looked up again on every call, and
         // each instance is made through reflection rather than a direct constructor call.
-        return Activator.CreateInstance(Type.GetType("Unity.SmartStrings.Extensions.PersistentVariablesSource+NameValuePair, UnityEngine.SmartStringsModule", true), true);
+        return Activator.CreateInstance(Type.GetType("Unity.SmartStrings.Extensions.PersistentVariablesSource+NameValuePair", true), true);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
     [UnityEngine.Scripting.StubBodyIfTypeNotInstantiated("Unity.SmartStrings.Extensions.PersistentVariablesSource.NameValuePair")]
@@ -228,7 +228,7 @@ internal static partial class UnityEngine__SmartStringsModule__SFR
         // "PersistentVariablesSource+NameValuePair" gives
         // "...__Extensions__PersistentVariablesSource__NameValuePair". If the lookup throws, the
         // exception leaves Register before any later factory is added.
-        UnityEngine.Internal.TypeManagerV2.RegisterFactory(Type.GetType("Unity.SmartStrings.Extensions.PersistentVariablesSource+NameValuePair, UnityEngine.SmartStringsModule", true).TypeHandle, "UnityEngine__SmartStringsModule____Unity__SmartStrings__Extensions__PersistentVariablesSource__NameValuePair", (IntPtr)(void*)(delegate*<object>)(&CreatePersistentVariablesSourceNameValuePair));
+        UnityEngine.Internal.TypeManagerV2.RegisterFactory(Type.GetType("Unity.SmartStrings.Extensions.PersistentVariablesSource+NameValuePair", true).TypeHandle, "UnityEngine__SmartStringsModule____Unity__SmartStrings__Extensions__PersistentVariablesSource__NameValuePair", (IntPtr)(void*)(delegate*<object>)(&CreatePersistentVariablesSourceNameValuePair));
     }
 
     [UnityEngine.Scripting.StubBodyIfTypeNotInstantiated(typeof(Unity.SmartStrings.Extensions.PluralLocalizationFormatter))]
@@ -304,7 +304,7 @@ internal static partial class UnityEngine__SmartStringsModule__SFR
     [Unity.Scripting.RequiredByAssembly]
     private static object CreateTemplateFormatterTemplate()
     {
-        return Activator.CreateInstance(Type.GetType("Unity.SmartStrings.Extensions.TemplateFormatter+Template, UnityEngine.SmartStringsModule", true), true);
+        return Activator.CreateInstance(Type.GetType("Unity.SmartStrings.Extensions.TemplateFormatter+Template", true), true);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
     [UnityEngine.Scripting.StubBodyIfTypeNotInstantiated("Unity.SmartStrings.Extensions.TemplateFormatter.Template")]
@@ -312,7 +312,7 @@ internal static partial class UnityEngine__SmartStringsModule__SFR
     {
         // The key ends in "...__Extensions__TemplateFormatter__Template". A throw from this lookup
         // means TimeFormatter and every variable type after it are never registered.
-        UnityEngine.Internal.TypeManagerV2.RegisterFactory(Type.GetType("Unity.SmartStrings.Extensions.TemplateFormatter+Template, UnityEngine.SmartStringsModule", true).TypeHandle, "UnityEngine__SmartStringsModule____Unity__SmartStrings__Extensions__TemplateFormatter__Template", (IntPtr)(void*)(delegate*<object>)(&CreateTemplateFormatterTemplate));
+        UnityEngine.Internal.TypeManagerV2.RegisterFactory(Type.GetType("Unity.SmartStrings.Extensions.TemplateFormatter+Template", true).TypeHandle, "UnityEngine__SmartStringsModule____Unity__SmartStrings__Extensions__TemplateFormatter__Template", (IntPtr)(void*)(delegate*<object>)(&CreateTemplateFormatterTemplate));
     }
 
     [UnityEngine.Scripting.StubBodyIfTypeNotInstantiated(typeof(Unity.SmartStrings.Extensions.TimeFormatter))]

@@ -93,7 +93,7 @@ namespace Unity.Animations
                 Count = m_Metadata != null ? (int)clip.m_MarkupsMetadataCount : 0;
                 // Byte offset of Time inside GatheredAnimationEvent. The stored payload is the
                 // part of the struct before Time, and markups of any other size are rejected.
-                m_PayloadSize = (int)((byte*)&((GatheredAnimationEvent*)null)->Time - (byte*)null);
+                m_PayloadSize = (int)System.Runtime.InteropServices.Marshal.OffsetOf<GatheredAnimationEvent>(nameof(GatheredAnimationEvent.Time));
             }
 
             /// <summary>

@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using Unity.Mathematics;
 using System;
-using Unity.Assertions;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Entities;

@@ -4,7 +4,7 @@ using UnityEngine.Animations;
 
 namespace Unity.Animations
 {
-    static class AvatarBaking
+    static partial class AvatarBaking
     {
         /// <summary>
         /// The hook is set on load and cleared on unload, so MotionProxy does not keep a delegate

@@ -1,11 +1,11 @@
 using Unity.Collections;
 using Unity.Entities;
-using Unity.Scripting;
+using LifecycleManagement = Unity.Scripting.LifecycleManagement;
 using UnityEngine;
 
 namespace Unity.Animations
 {
-    static class AvatarMaskBaking
+    static partial class AvatarMaskBaking
     {
         [LifecycleManagement.OnAssemblyLoaded]
         static void RegisterBakeCallback()

@@ -3,7 +3,6 @@ using Unity.Collections;
 using UnityEngine;
 using Bindings = Unity.Entities.BlobArray<Unity.Animations.StringHash>;
 using Sockets = Unity.Entities.BlobArray<Unity.Animations.SocketNode>;
-using Markups = Unity.Entities.BlobArray<Unity.Animations.Markup>;
 
 namespace Unity.Animations
 {
@@ -16,7 +15,7 @@ namespace Unity.Animations
         /// array is empty.
         /// </summary>
         public static int FindBindingIndex(
-            ref Bindings bindings,
+            ref BlobArray<StringHash> bindings,
             StringHash searchedBinding)
         {
             var bindingCount = bindings.Length;

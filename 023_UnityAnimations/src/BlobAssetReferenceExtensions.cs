@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Unity.Assertions;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
 using Unity.Mathematics;

@@ -1,4 +1,3 @@
-using Unity.Assertions;
 using Unity.Collections;
 using Unity.Entities;
 using UnityEngine;

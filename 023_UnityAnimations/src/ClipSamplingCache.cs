@@ -11,7 +11,7 @@ namespace Unity.Animations
     /// A native container used to sample an animation clip.
     /// </summary>
     [NativeContainer]
-    internal unsafe struct ClipSamplingCache : IDisposable
+    internal unsafe partial struct ClipSamplingCache : IDisposable
     {
         /// <summary>
         /// All cache state lives behind this pointer, so copies of this struct share one cache.
@@ -97,7 +97,7 @@ namespace Unity.Animations
         {
             // The total is the sum of the four curve kinds. For example, 3 streamed + 1 discrete +
             // 4 dense + 2 constant = 10 curves, indexed 0 to 9.
-            return clip->m_StreamedClip.curveCount + clip->m_StreamedClip.discreteCurveCount + clip->m_DenseClip.m_CurveCount + clip->m_ConstantClip.curveCount;
+            return (int)(clip->m_StreamedClip.curveCount + clip->m_StreamedClip.discreteCurveCount + clip->m_DenseClip.m_CurveCount + clip->m_ConstantClip.curveCount);
         }
 
         [System.Diagnostics.Conditional("ENABLE_UNITY_COLLECTIONS_CHECKS")]

@@ -7,7 +7,6 @@ using Unity.Burst;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Entities;
-using Unity.Entities.Serialization;
 using Unity.Jobs;
 using Unity.Mathematics;
 using UnityEngine;
@@ -15,7 +14,6 @@ using UnityEngine.Animations;
 using UnityEngine.Assertions;
 using UnityEngine.Pool;
 using Debug = UnityEngine.Debug;
-using Hash128 = Unity.Entities.Hash128;
 
 namespace Unity.Animations
 {

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Unity.Burst.Intrinsics;
 using Unity.Collections;
 using Unity.Entities;
 using Unity.Mathematics;

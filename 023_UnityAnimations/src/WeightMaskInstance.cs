@@ -266,7 +266,7 @@ namespace Unity.Animations
 
             // Only the result uses the caller's allocator. The builder and cache are temporary,
             // and the cache is disposed right after.
-            result = builder.CreateBlobAssetReference<WeightMaskInstance>(allocator);
+            result = builder.CreateBlobAssetReference<WeightMaskInstance>((Allocator)allocator);
 
             weightBindingCache.Dispose();
         }

@@ -5,7 +5,7 @@ namespace UnityEngine
 {
     // Summary:
     //     Behaviours are Components that can be enabled or disabled.
-    public class Behaviour : Component
+    public partial class Behaviour : Component
     {
         
         public Behaviour() { }

@@ -3,20 +3,20 @@ namespace UnityEngine.Internal.Types {
     /// These four entries add nothing to InstanceFactory; each only supplies a public parameterless
     /// constructor.
     /// </summary>
-    public sealed class ArrayTypeInfo : UnityEngine.Internal.InstanceFactory {
-        public ArrayTypeInfo() {
+    public sealed class GridArrayTypeInfo : UnityEngine.Internal.InstanceFactory {
+        public GridArrayTypeInfo() {
         }
     }
-    public sealed class PointerTypeInfo : UnityEngine.Internal.InstanceFactory {
-        public PointerTypeInfo() {
+    public sealed class GridPointerTypeInfo : UnityEngine.Internal.InstanceFactory {
+        public GridPointerTypeInfo() {
         }
     }
     public sealed class ReferenceTypeInfo : UnityEngine.Internal.InstanceFactory {
         public ReferenceTypeInfo() {
         }
     }
-    public sealed class EnumTypeInfo : UnityEngine.Internal.InstanceFactory {
-        public EnumTypeInfo() {
+    public sealed class GridEnumTypeInfo : UnityEngine.Internal.InstanceFactory {
+        public GridEnumTypeInfo() {
         }
     }
     public sealed class GridFactory : UnityEngine.Internal.InstanceFactory {

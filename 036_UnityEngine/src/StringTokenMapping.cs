@@ -237,9 +237,7 @@ public static partial class StringTokenMapping
     public static ulong CharToKeyValue(char ch)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[0];
-        // The char is cast to int, so after the shift it is sign-extended to ulong rather than
-        // zero-extended.
-        var ulV = ((ulong)((ch % 32 + 1) << 51)) | l13;
+        var ulV = ((ulong)(ch % 32 + 1) << 51) | l13;
         return ulV;
     }
 
@@ -248,7 +246,7 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey1(char ch1)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[0];
-        var ulV = ((ulong)((ch1 % 32 + 1) << 51)) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 51) | l13;
         return ulV;
     }
 
@@ -257,10 +255,8 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey2(char ch1, char ch2)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[1];
-        // Shifts are done in 32-bit int, so C# uses only the low five bits of the count: a shift
-        // of 51 is a shift of 19.
-        var ulV = ((ulong)((ch1 % 32 + 1) << 51)) |
-                  ((ulong)((ch2 % 32 + 1) << 33)) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 51) |
+                  ((ulong)(ch2 % 32 + 1) << 33) | l13;
         return ulV;
     }
 
@@ -282,10 +278,10 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey4(char ch1, char ch2, char ch3, char ch4)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[3];
-        var ulV = ((ulong)((ch1 % 32 + 1) << 51)) |
-                  ((ulong)((ch2 % 32 + 1) << 42)) |
-                  ((ulong)((ch3 % 32 + 1) << 33)) |
-                  ((ulong)((ch4 % 32 + 1) << 24)) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 51) |
+                  ((ulong)(ch2 % 32 + 1) << 42) |
+                  ((ulong)(ch3 % 32 + 1) << 33) |
+                  ((ulong)(ch4 % 32 + 1) << 24) | l13;
         return ulV;
     }
 
@@ -305,12 +301,12 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey6(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[5];
-        var ulV = ((ulong)((ch1 % 32 + 1) << 51)) |
-                  ((ulong)((ch2 % 32 + 1) << 47)) |
-                  ((ulong)((ch3 % 32 + 1) << 43)) |
-                  ((ulong)((ch4 % 32 + 1) << 39)) |
-                  ((ulong)((ch5 % 32 + 1) << 35)) |
-                  ((ulong)((ch6 % 32 + 1) << 31)) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 51) |
+                  ((ulong)(ch2 % 32 + 1) << 47) |
+                  ((ulong)(ch3 % 32 + 1) << 43) |
+                  ((ulong)(ch4 % 32 + 1) << 39) |
+                  ((ulong)(ch5 % 32 + 1) << 35) |
+                  ((ulong)(ch6 % 32 + 1) << 31) | l13;
         return ulV;
     }
 
@@ -330,14 +326,14 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey8(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6, char ch7, char ch8)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[7];
-        var ulV = ((ulong)((ch1 % 32 + 1) << 51)) |
-                  ((ulong)((ch2 % 32 + 1) << 48)) |
-                  ((ulong)((ch3 % 32 + 1) << 45)) |
-                  ((ulong)((ch4 % 32 + 1) << 42)) |
-                  ((ulong)((ch5 % 32 + 1) << 39)) |
-                  ((ulong)((ch6 % 32 + 1) << 36)) |
-                  ((ulong)((ch7 % 32 + 1) << 33)) |
-                  ((ulong)((ch8 % 32 + 1) << 30)) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 51) |
+                  ((ulong)(ch2 % 32 + 1) << 48) |
+                  ((ulong)(ch3 % 32 + 1) << 45) |
+                  ((ulong)(ch4 % 32 + 1) << 42) |
+                  ((ulong)(ch5 % 32 + 1) << 39) |
+                  ((ulong)(ch6 % 32 + 1) << 36) |
+                  ((ulong)(ch7 % 32 + 1) << 33) |
+                  ((ulong)(ch8 % 32 + 1) << 30) | l13;
         return ulV;
     }
 
@@ -357,16 +353,16 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey10(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6, char ch7, char ch8, char ch9, char ch10)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[9];
-        var ulV = ((ulong)((ch1 % 32 + 1) << 51)) |
-                  ((ulong)((ch2 % 32 + 1) << 49)) |
-                  ((ulong)((ch3 % 32 + 1) << 47)) |
-                  ((ulong)((ch4 % 32 + 1) << 45)) |
-                  ((ulong)((ch5 % 32 + 1) << 43)) |
-                  ((ulong)((ch6 % 32 + 1) << 41)) |
-                  ((ulong)((ch7 % 32 + 1) << 39)) |
-                  ((ulong)((ch8 % 32 + 1) << 37)) |
-                  ((ulong)((ch9 % 32 + 1) << 35)) |
-                  ((ulong)((ch10 % 32 + 1) << 33)) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 51) |
+                  ((ulong)(ch2 % 32 + 1) << 49) |
+                  ((ulong)(ch3 % 32 + 1) << 47) |
+                  ((ulong)(ch4 % 32 + 1) << 45) |
+                  ((ulong)(ch5 % 32 + 1) << 43) |
+                  ((ulong)(ch6 % 32 + 1) << 41) |
+                  ((ulong)(ch7 % 32 + 1) << 39) |
+                  ((ulong)(ch8 % 32 + 1) << 37) |
+                  ((ulong)(ch9 % 32 + 1) << 35) |
+                  ((ulong)(ch10 % 32 + 1) << 33) | l13;
         return ulV;
     }
 
@@ -386,18 +382,18 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey12(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6, char ch7, char ch8, char ch9, char ch10, char ch11, char ch12)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[11];
-        var ulV = ((ulong)((ch1 % 32 + 1) << 51)) |
-                  ((ulong)((ch2 % 32 + 1) << 50)) |
-                  ((ulong)((ch3 % 32 + 1) << 49)) |
-                  ((ulong)((ch4 % 32 + 1) << 48)) |
-                  ((ulong)((ch5 % 32 + 1) << 47)) |
-                  ((ulong)((ch6 % 32 + 1) << 46)) |
-                  ((ulong)((ch7 % 32 + 1) << 45)) |
-                  ((ulong)((ch8 % 32 + 1) << 44)) |
-                  ((ulong)((ch9 % 32 + 1) << 43)) |
-                  ((ulong)((ch10 % 32 + 1) << 42)) |
-                  ((ulong)((ch11 % 32 + 1) << 41)) |
-                  ((ulong)((ch12 % 32 + 1) << 40)) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 51) |
+                  ((ulong)(ch2 % 32 + 1) << 50) |
+                  ((ulong)(ch3 % 32 + 1) << 49) |
+                  ((ulong)(ch4 % 32 + 1) << 48) |
+                  ((ulong)(ch5 % 32 + 1) << 47) |
+                  ((ulong)(ch6 % 32 + 1) << 46) |
+                  ((ulong)(ch7 % 32 + 1) << 45) |
+                  ((ulong)(ch8 % 32 + 1) << 44) |
+                  ((ulong)(ch9 % 32 + 1) << 43) |
+                  ((ulong)(ch10 % 32 + 1) << 42) |
+                  ((ulong)(ch11 % 32 + 1) << 41) |
+                  ((ulong)(ch12 % 32 + 1) << 40) | l13;
         return ulV;
     }
 #endregion

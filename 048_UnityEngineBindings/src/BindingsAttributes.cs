@@ -24,6 +24,7 @@ namespace UnityEngine.Bindings
     {
         public string Name { get; set; }
         public bool IsThreadSafe { get; set; }
+        public bool ThrowsException { get; set; }
 
         public NativeMethodAttribute()
         {
@@ -78,6 +79,42 @@ namespace UnityEngine.Bindings
 
         public VisibleToOtherModulesAttribute(params string[] modules)
         {
+        }
+    }
+
+    /// <summary>
+    /// A reference parameter that must not be null; the binding throws the named exception for null.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+    public class NotNullAttribute : Attribute
+    {
+        public string Exception { get; set; }
+
+        public NotNullAttribute(string exception = "ArgumentNullException")
+        {
+            Exception = exception;
+        }
+    }
+
+    /// <summary>
+    /// The native form of a marshalled value; no named forms are used here, only the default.
+    /// </summary>
+    public enum NativeType
+    {
+    }
+
+    /// <summary>
+    /// Marshals a parameter or return value with the given custom marshaller type.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Field)]
+    public class UnityMarshalAsAttribute : Attribute
+    {
+        public NativeType NativeType { get; }
+        public Type CustomMarshaller { get; set; }
+
+        public UnityMarshalAsAttribute(NativeType nativeType)
+        {
+            NativeType = nativeType;
         }
     }
 }

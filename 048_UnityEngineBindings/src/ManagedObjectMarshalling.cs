@@ -18,5 +18,18 @@ namespace UnityEngine.Bindings
         {
             return handle == IntPtr.Zero ? default : (T)GCHandle.FromIntPtr(handle).Target;
         }
+
+        /// <summary>
+        /// A handle for a managed-to-native call; the caller keeps it and releases it with Cleanup.
+        /// </summary>
+        public static IntPtr ConvertToUnmanaged(object obj) => ConvertToNativeForProxy(obj);
+
+        public static T ConvertToManaged<T>(IntPtr handle) => ConvertToManagedForProxy<T>(handle);
+
+        public static void Cleanup(IntPtr handle)
+        {
+            if (handle != IntPtr.Zero)
+                GCHandle.FromIntPtr(handle).Free();
+        }
     }
 }

@@ -24,6 +24,17 @@ namespace UnityEngine.Bindings
             new ReadOnlySpan<T>(data, target.Length).CopyTo(target);
         }
 
+        /// <summary>
+        /// Prepares an out-only block: no elements, and the collection's capacity as the length
+        /// native code may fill.
+        /// </summary>
+        public void MarkAsOutMarshalledWithCapacity<T, TAccessor>(ref TAccessor accessor)
+            where TAccessor : struct, IMarshallingAccessor<T>
+        {
+            data = null;
+            length = accessor.Capacity;
+        }
+
         public void Free()
         {
             NativeMemory.Free(data);
@@ -38,6 +49,8 @@ namespace UnityEngine.Bindings
     public interface IMarshallingAccessor<T>
     {
         Span<T> Resize(int length);
+
+        int Capacity { get; }
     }
 
     /// <summary>
@@ -59,6 +72,8 @@ namespace UnityEngine.Bindings
                 m_Array = new T[length];
             return m_Array;
         }
+
+        public int Capacity => m_Array?.Length ?? 0;
 
         public T[] GetArray() => m_Array;
     }

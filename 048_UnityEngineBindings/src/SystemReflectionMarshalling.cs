@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 
 namespace UnityEngine.Bindings
 {
@@ -14,5 +15,17 @@ namespace UnityEngine.Bindings
         {
             return typeHandle == IntPtr.Zero ? null : Type.GetTypeFromHandle(RuntimeTypeHandle.FromIntPtr(typeHandle));
         }
+
+        public static MarshalledMethod MarshalMethodBase(MethodBase method)
+            => method == null ? default : new MarshalledMethod { method = method.MethodHandle.Value, klass = method.DeclaringType.TypeHandle.Value };
+
+        public static MethodBase UnmarshalMethodBase(MarshalledMethod method)
+            => method.method == IntPtr.Zero ? null : method.method.MethodInfoFromHandleIntPtr(method.klass);
+
+        public static MarshalledField MarshalFieldInfo(FieldInfo field)
+            => field == null ? default : new MarshalledField { field = field.FieldHandle.Value, klass = field.DeclaringType.TypeHandle.Value };
+
+        public static FieldInfo UnmarshalFieldInfo(MarshalledField field)
+            => field.field == IntPtr.Zero ? null : field.field.FieldInfoFromHandleIntPtr(field.klass);
     }
 }

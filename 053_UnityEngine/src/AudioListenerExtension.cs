@@ -1,4 +1,5 @@
 using System;
+using UnityEngine.Serialization;
 
 namespace UnityEngine
 {
@@ -6,7 +7,7 @@ namespace UnityEngine
     /// Base for listener plugins: overrides supply property reads and writes and the per-frame
     /// update, and the static Invoke methods let native code call them through GC handles.
     /// </summary>
-    public class AudioListenerExtension : ScriptableObject, IUnitySerializable
+    public partial class AudioListenerExtension : ScriptableObject, IUnitySerializable
     {
         [SerializeField] protected internal AudioListener m_audioListener;
 

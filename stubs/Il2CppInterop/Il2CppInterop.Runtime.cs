@@ -43,8 +43,6 @@ namespace Il2CppInterop.Runtime
 
         private sealed class MethodRecord
         {
-            public IntPtr Class;
-            public string Name;
             public readonly Dictionary<string, IntPtr> Instances = new();
         }
 
@@ -124,7 +122,7 @@ namespace Il2CppInterop.Runtime
             ClassRecord owner = Record<ClassRecord>(clazz);
             if (owner == null)
                 return IntPtr.Zero;
-            return Member(owner.Methods, key, () => new MethodRecord { Class = clazz, Name = key });
+            return Member(owner.Methods, key, () => new MethodRecord());
         }
 
         public static void il2cpp_runtime_class_init(IntPtr klass)
@@ -155,8 +153,7 @@ namespace Il2CppInterop.Runtime
             MethodRecord record = Record<MethodRecord>(definition);
             if (record == null)
                 return IntPtr.Zero;
-            string key = string.Join(",", typeArguments);
-            return Member(record.Instances, key, () => new MethodRecord { Class = record.Class, Name = record.Name + "<" + key + ">" });
+            return Member(record.Instances, string.Join(",", typeArguments), () => new MethodRecord());
         }
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Unity.Entities
 {
-    public struct EntityManager
+    public unsafe partial struct EntityManager
     {
         static readonly Dictionary<(Entity, Type), object> s_ComponentData = new Dictionary<(Entity, Type), object>();
 

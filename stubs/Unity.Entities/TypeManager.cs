@@ -4,12 +4,12 @@ using System.Collections.Generic;
 
 namespace Unity.Entities
 {
-    public struct TypeIndex
+    public partial struct TypeIndex
     {
         public int Value;
     }
 
-    public static class TypeManager
+    public static partial class TypeManager
     {
         static readonly List<Type> s_Types = new List<Type> { null };
 

@@ -28,5 +28,6 @@ namespace UnityEngine.Scripting
     public sealed class StubBodyIfTypeNotInstantiatedAttribute : Attribute
     {
         public StubBodyIfTypeNotInstantiatedAttribute(Type type) { }
+        public StubBodyIfTypeNotInstantiatedAttribute(string typeName) { }
     }
 }

@@ -41,7 +41,7 @@ namespace UnityEngine
         internal static void UnityEngine_SpriteRenderer_InvokeSpriteBonesModified_UnmanagedCallers(SpriteRenderer self) => self.m_BonesModifiedCount++;
     }
 
-    public sealed class RectTransform : Transform
+    public sealed partial class RectTransform : Transform
     {
         public delegate void ReapplyDrivenProperties(RectTransform driven);
 

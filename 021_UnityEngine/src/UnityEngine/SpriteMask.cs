@@ -7,6 +7,9 @@ namespace UnityEngine
     /// </summary>
     public sealed class SpriteMask : Renderer
     {
+        internal SpriteMask(nuint handle) : base(handle) { }
+        internal unsafe SpriteMask(nuint handle, long* args) : base(handle, args) { }
+
         internal Bounds GetSpriteBounds()
         {
             return new Bounds();

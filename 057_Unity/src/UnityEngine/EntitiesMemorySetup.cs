@@ -8,18 +8,18 @@ namespace UnityEngine
     /// </summary>
     [StaticAccessor("EntitiesMemorySetup", StaticAccessorType.DoubleColon)]
     [NativeHeader("Modules/Entities/Public/EntitiesMemorySetup.h")]
-    internal static class EntitiesMemorySetup
+    internal static partial class EntitiesMemorySetup
     {
         [NativeThrows]
-        internal static extern long GetArchetypeAllocatorBudget();
+        internal static partial long GetArchetypeAllocatorBudget();
 
         [NativeThrows]
-        internal static extern long GetQueryAllocatorBudget();
+        internal static partial long GetQueryAllocatorBudget();
 
         [NativeThrows]
-        internal static extern void SetArchetypeAllocatorBudget(long budget);
+        internal static partial void SetArchetypeAllocatorBudget(long budget);
 
         [NativeThrows]
-        internal static extern void SetQueryAllocatorBudget(long budget);
+        internal static partial void SetQueryAllocatorBudget(long budget);
     }
 }

@@ -44,14 +44,6 @@ namespace UnityEngine.Rendering
     public enum RayTracingSubMeshFlags { Disabled, Enabled, ClosestHitOnly, UniqueAnyHitCalls = 4 }
     public enum RayTracingAccelerationStructureBuildFlags { None, PreferFastTrace, PreferFastBuild, MinimizeMemory = 4 }
 
-    public struct VertexAttributeDescriptor
-    {
-        public int attribute { get; set; }
-        public int format { get; set; }
-        public int dimension { get; set; }
-        public int stream { get; set; }
-    }
-
     public struct RayTracingAABBsInstanceConfig
     {
         public GraphicsBuffer aabbBuffer { get; set; }

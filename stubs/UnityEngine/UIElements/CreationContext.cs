@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.UIElements
 {
-    public sealed class CreationContext : Il2CppSystem.ValueType
+    public sealed partial class CreationContext : Il2CppSystem.ValueType
     {
         public CreationContext(IntPtr pointer) : base(pointer) { }
     }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace UnityEngine.UIElements
 {
-    public class IUxmlAttributes : Il2CppObjectBase
+    public partial class IUxmlAttributes : Il2CppObjectBase
     {
         public IUxmlAttributes(IntPtr pointer) : base(pointer) { }
     }

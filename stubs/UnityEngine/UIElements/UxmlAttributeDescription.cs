@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.UIElements
 {
-    public abstract class UxmlAttributeDescription : Il2CppSystem.Object
+    public abstract partial class UxmlAttributeDescription : Il2CppSystem.Object
     {
         public UxmlAttributeDescription(IntPtr pointer) : base(pointer) { }
 

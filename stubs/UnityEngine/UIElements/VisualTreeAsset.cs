@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.UIElements
 {
-    public class VisualTreeAsset : Il2CppSystem.Object
+    public partial class VisualTreeAsset : Il2CppSystem.Object
     {
         public VisualTreeAsset(IntPtr pointer) : base(pointer) { }
     }

@@ -14,6 +14,8 @@ namespace UnityEngine.Internal
         static readonly Dictionary<IntPtr, List<IntPtr>> s_TypesByModule = new Dictionary<IntPtr, List<IntPtr>>();
         static readonly Dictionary<IntPtr, IntPtr> s_FactoriesByType = new Dictionary<IntPtr, IntPtr>();
         static readonly Dictionary<string, IntPtr> s_FactoriesByName = new Dictionary<string, IntPtr>(StringComparer.Ordinal);
+        static readonly List<IntPtr> s_ComponentTypes = new List<IntPtr>();
+        static readonly List<IntPtr> s_BufferComponentTypes = new List<IntPtr>();
         [ThreadStatic] static IntPtr t_Module;
 
         /// <summary>
@@ -26,7 +28,7 @@ namespace UnityEngine.Internal
             s_CreateBareObjectProxy = createBareObjectProxy;
         }
 
-        internal static IDisposable BeginRegistration(RuntimeTypeHandle module)
+        internal static RegistrationScope BeginRegistration(RuntimeTypeHandle module)
         {
             return new RegistrationScope(module.Value);
         }
@@ -50,6 +52,33 @@ namespace UnityEngine.Internal
                 s_FactoriesByType[type.Value] = factory;
                 s_FactoriesByName[name] = factory;
             }
+        }
+
+        /// <summary>
+        /// Marks a registered type as an entities component type (a buffer element type with the
+        /// second form), which the entities TypeManager indexes when it initializes.
+        /// </summary>
+        internal static void RegisterComponentType(RuntimeTypeHandle type) => AddOnce(s_ComponentTypes, type.Value);
+
+        internal static void RegisterBufferComponentType(RuntimeTypeHandle type) => AddOnce(s_BufferComponentTypes, type.Value);
+
+        static void AddOnce(List<IntPtr> types, IntPtr type)
+        {
+            lock (s_Lock)
+                if (!types.Contains(type))
+                    types.Add(type);
+        }
+
+        internal static IntPtr[] GetComponentTypes()
+        {
+            lock (s_Lock)
+                return s_ComponentTypes.ToArray();
+        }
+
+        internal static IntPtr[] GetBufferComponentTypes()
+        {
+            lock (s_Lock)
+                return s_BufferComponentTypes.ToArray();
         }
 
         internal static bool IsRegistered(RuntimeTypeHandle type)
@@ -81,7 +110,7 @@ namespace UnityEngine.Internal
                 return s_FactoriesByName.TryGetValue(name, out var factory) ? factory : IntPtr.Zero;
         }
 
-        sealed class RegistrationScope : IDisposable
+        internal sealed class RegistrationScope : IDisposable
         {
             readonly IntPtr m_Previous;
 

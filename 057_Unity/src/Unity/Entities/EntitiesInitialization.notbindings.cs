@@ -1,10 +1,9 @@
-using Unity.Assertions;
 using Unity.Collections;
 using UnityEngine;
 
 namespace Unity.Entities
 {
-    internal unsafe static class EntitiesInitialization
+    internal unsafe static partial class EntitiesInitialization
     {
         [Unity.Scripting.LifecycleManagement.EntitiesInitialize]
         private static void InitializeEntities()

@@ -61,7 +61,7 @@ namespace Unity.Entities
 
     // Bridge bindings for ExclusiveEntityTransaction methods.
     // Type/Entity resolution is done on the managed side.
-    internal static unsafe class ExclusiveEntityTransactionNativeBridge
+    internal static unsafe partial class ExclusiveEntityTransactionNativeBridge
     {
         private static ExclusiveEntityTransaction* ToTransaction(IntPtr transaction)
             => (ExclusiveEntityTransaction*)transaction;
@@ -128,10 +128,10 @@ namespace Unity.Entities
         internal const int k_GameObjectEntityTypeCount = 3;
 
         [FreeFunction("GameObjectEntityTypes::Set", ThrowsException = true)]
-        extern static void SetGameObjectEntityTypes(uint* typeIds, int count);
+        static partial void SetGameObjectEntityTypes(uint* typeIds, int count);
 
         [FreeFunction("GameObjectDataComponentBindings::SyncGameObjects", ThrowsException = true)]
-        extern static void SyncGameObjects(UnityEngine.EntityId* owners, int count);
+        static partial void SyncGameObjects(UnityEngine.EntityId* owners, int count);
 
         internal static void SyncComponentLists(EntityComponentStore* store)
         {

@@ -1,5 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
-using Unity.Scripting.LowLevel;
+using Unity.Scripting;
 using UnityEngine.Scripting;
 
 namespace Unity.Entities
@@ -8,7 +8,7 @@ namespace Unity.Entities
     /// Entry points called from native code with pointers to WorldUnmanaged values. A world that is
     /// not a loading world in use only logs an error, so nothing is thrown back into native code.
     /// </summary>
-    static class LoadingWorldNativeBridge
+    static partial class LoadingWorldNativeBridge
     {
         const string k_NotALoadingWorldError =
             "The World is not a loading World a load has. The request was ignored.";

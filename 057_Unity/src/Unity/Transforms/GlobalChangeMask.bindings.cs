@@ -5,7 +5,7 @@ using UnityEngine.Bindings;
 namespace Unity.Transforms
 {
     [VisibleToOtherModules("UnityEngine.CoreModule")]
-    internal static class GlobalChangeMaskCache
+    internal static partial class GlobalChangeMaskCache
     {
         /// <summary>
         /// This is a SharedStatic, so managed and Burst code see one pointer.

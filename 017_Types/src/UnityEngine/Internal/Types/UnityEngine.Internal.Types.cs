@@ -23,12 +23,12 @@ public sealed class NavMeshAgentFactory : ObjectFactoryBase {
 /// Overrides nothing, so every creation call falls through to whatever ObjectFactoryBase does by
 /// default.
 /// </summary>
-public sealed class ParameterlessFactory01 : ObjectFactoryBase {
-	public ParameterlessFactory01() {}
+public sealed class NavMeshParameterlessFactory01 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory01() {}
 }
 
-public sealed class ParameterlessFactory02 : ObjectFactoryBase {
-	public ParameterlessFactory02() {}
+public sealed class NavMeshParameterlessFactory02 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory02() {}
 }
 
 public sealed class NavMeshBuildDebugSettingsFactory : ObjectFactoryBase {
@@ -46,8 +46,8 @@ public sealed class NavMeshBuildDebugSettingsFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory03 : ObjectFactoryBase {
-	public ParameterlessFactory03() {}
+public sealed class NavMeshParameterlessFactory03 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory03() {}
 }
 
 public sealed class NavMeshBuildMarkupFactory : ObjectFactoryBase {
@@ -61,8 +61,8 @@ public sealed class NavMeshBuildMarkupFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory04 : ObjectFactoryBase {
-	public ParameterlessFactory04() {}
+public sealed class NavMeshParameterlessFactory04 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory04() {}
 }
 
 /// <summary>
@@ -82,8 +82,8 @@ public sealed class NavMeshBuildSettingsFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory05 : ObjectFactoryBase {
-	public ParameterlessFactory05() {}
+public sealed class NavMeshParameterlessFactory05 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory05() {}
 }
 
 public sealed class NavMeshBuildSourceFactory : ObjectFactoryBase {
@@ -97,24 +97,24 @@ public sealed class NavMeshBuildSourceFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory06 : ObjectFactoryBase {
-	public ParameterlessFactory06() {}
+public sealed class NavMeshParameterlessFactory06 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory06() {}
 }
 
-public sealed class ParameterlessFactory07 : ObjectFactoryBase {
-	public ParameterlessFactory07() {}
+public sealed class NavMeshParameterlessFactory07 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory07() {}
 }
 
-public sealed class ParameterlessFactory08 : ObjectFactoryBase {
-	public ParameterlessFactory08() {}
+public sealed class NavMeshParameterlessFactory08 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory08() {}
 }
 
-public sealed class ParameterlessFactory09 : ObjectFactoryBase {
-	public ParameterlessFactory09() {}
+public sealed class NavMeshParameterlessFactory09 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory09() {}
 }
 
-public sealed class ParameterlessFactory10 : ObjectFactoryBase {
-	public ParameterlessFactory10() {}
+public sealed class NavMeshParameterlessFactory10 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory10() {}
 }
 
 /// <summary>
@@ -143,8 +143,8 @@ public sealed class NavMeshDataInstanceFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory11 : ObjectFactoryBase {
-	public ParameterlessFactory11() {}
+public sealed class NavMeshParameterlessFactory11 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory11() {}
 }
 
 public sealed class NavMeshHitFactory : ObjectFactoryBase {
@@ -159,8 +159,8 @@ public sealed class NavMeshHitFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory12 : ObjectFactoryBase {
-	public ParameterlessFactory12() {}
+public sealed class NavMeshParameterlessFactory12 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory12() {}
 }
 
 public sealed class NavMeshLinkDataFactory : ObjectFactoryBase {
@@ -176,8 +176,8 @@ public sealed class NavMeshLinkDataFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory13 : ObjectFactoryBase {
-	public ParameterlessFactory13() {}
+public sealed class NavMeshParameterlessFactory13 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory13() {}
 }
 
 public sealed class NavMeshLinkInstanceFactory : ObjectFactoryBase {
@@ -191,8 +191,8 @@ public sealed class NavMeshLinkInstanceFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory14 : ObjectFactoryBase {
-	public ParameterlessFactory14() {}
+public sealed class NavMeshParameterlessFactory14 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory14() {}
 }
 
 public sealed class NavMeshObstacleFactory : ObjectFactoryBase {
@@ -207,12 +207,12 @@ public sealed class NavMeshObstacleFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory15 : ObjectFactoryBase {
-	public ParameterlessFactory15() {}
+public sealed class NavMeshParameterlessFactory15 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory15() {}
 }
 
-public sealed class ParameterlessFactory16 : ObjectFactoryBase {
-	public ParameterlessFactory16() {}
+public sealed class NavMeshParameterlessFactory16 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory16() {}
 }
 
 public sealed class NavMeshPathFactory : ObjectFactoryBase {
@@ -227,12 +227,12 @@ public sealed class NavMeshPathFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory17 : ObjectFactoryBase {
-	public ParameterlessFactory17() {}
+public sealed class NavMeshParameterlessFactory17 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory17() {}
 }
 
-public sealed class ParameterlessFactory18 : ObjectFactoryBase {
-	public ParameterlessFactory18() {}
+public sealed class NavMeshParameterlessFactory18 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory18() {}
 }
 
 public sealed class NavMeshQueryFilterFactory : ObjectFactoryBase {
@@ -259,12 +259,12 @@ public sealed class NavMeshTriangulationFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory19 : ObjectFactoryBase {
-	public ParameterlessFactory19() {}
+public sealed class NavMeshParameterlessFactory19 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory19() {}
 }
 
-public sealed class ParameterlessFactory20 : ObjectFactoryBase {
-	public ParameterlessFactory20() {}
+public sealed class NavMeshParameterlessFactory20 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory20() {}
 }
 
 public sealed class OffMeshLinkFactory : ObjectFactoryBase {
@@ -292,16 +292,16 @@ public sealed class OffMeshLinkDataFactory : ObjectFactoryBase {
 	}
 }
 
-public sealed class ParameterlessFactory21 : ObjectFactoryBase {
-	public ParameterlessFactory21() {}
+public sealed class NavMeshParameterlessFactory21 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory21() {}
 }
 
-public sealed class ParameterlessFactory22 : ObjectFactoryBase {
-	public ParameterlessFactory22() {}
+public sealed class NavMeshParameterlessFactory22 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory22() {}
 }
 
-public sealed class ParameterlessFactory23 : ObjectFactoryBase {
-	public ParameterlessFactory23() {}
+public sealed class NavMeshParameterlessFactory23 : ObjectFactoryBase {
+	public NavMeshParameterlessFactory23() {}
 }
 
 }

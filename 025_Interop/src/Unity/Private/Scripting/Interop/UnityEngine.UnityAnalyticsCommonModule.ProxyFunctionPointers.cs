@@ -7,7 +7,6 @@ using UnityEngine.Analytics;
 using UnityEngine.Bindings;
 using UnityEngine.Scripting;
 using UnityEngine.Internal;
-using unityHost = Unity.Scripting.LifecycleManagement.ManagedObjectHost;
 
 namespace Unity.Private.Scripting.Interop
 {
@@ -16,7 +15,7 @@ namespace Unity.Private.Scripting.Interop
     /// takes an out slot for the object's native handle and an optional slot for a converted
     /// exception. None of them returns a value directly.
     /// </summary>
-    internal static class UnityEngine_UnityAnalyticsCommonModule_ProxyFunctionPointers
+    internal static partial class UnityEngine_UnityAnalyticsCommonModule_ProxyFunctionPointers
     {
         /// <summary>
         /// One pointer-sized slot per entry point in this class, named after that entry point with

@@ -8,7 +8,7 @@ namespace Unity.Private.Scripting.Interop
     /// Entry points native code calls through function pointers, one per HostMemoryDenoiser_*
     /// method.
     /// </summary>
-    internal static class UnityEngine_OpenImageDenoiseModule_ProxyFunctionPointers
+    internal static partial class UnityEngine_OpenImageDenoiseModule_ProxyFunctionPointers
     {
         private unsafe struct NativeFunctionPtrs
         {

@@ -1,5 +1,5 @@
 namespace Unity.Private.Scripting.Interop {
-  internal static class UnityEngine_MarshallingModule_ProxyFunctionPointers {
+  internal static partial class UnityEngine_MarshallingModule_ProxyFunctionPointers {
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs=new global::System.Type[]{typeof(global::System.Runtime.CompilerServices.CallConvCdecl)})]
     [global::Unity.Profiling.IgnoredByDeepProfilerAttribute]

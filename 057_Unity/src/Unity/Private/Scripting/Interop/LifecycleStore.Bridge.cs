@@ -11,7 +11,7 @@ namespace Unity.Private.Scripting.Interop
     /// as bool. So every method here is static, takes only blittable arguments and returns void.
     /// Results come back through pointer arguments and errors through the trailing exception slot.
     /// </summary>
-    internal static unsafe class UnityEngine_EntitiesModule_ProxyFunctionPointers
+    internal static unsafe partial class UnityEngine_EntitiesModule_ProxyFunctionPointers
     {
         /// <summary>
         /// The Cdecl convention is fixed here, so the native side must invoke this pointer as cdecl
