@@ -5,6 +5,7 @@ namespace UnityEngine
 {
     public partial class Renderer : Component
     {
+        internal Renderer(IntPtr pointer) : base(pointer) { }
         internal Renderer(nuint handle) : base(handle) { }
         internal unsafe Renderer(nuint handle, long* args) : base(handle, args) { }
     }

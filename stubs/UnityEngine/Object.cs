@@ -1,21 +1,22 @@
 // Stand-in for the engine's UnityEngine.Object: the root of the wrappers the host binds to native objects by EntityId.
+// It derives from the IL2CPP interop root too, so the IL2CPP proxies of engine objects share this one Object.
 using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public partial class Object
+    public partial class Object : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         static readonly Dictionary<EntityId, WeakReference<Object>> s_Bound = new Dictionary<EntityId, WeakReference<Object>>();
 
         internal EntityId m_EntityId;
         internal IntPtr m_CachedPtr;
 
-        public Object() { }
-        public Object(IntPtr pointer) { m_CachedPtr = pointer; }
-        public Object(nuint handle) { m_CachedPtr = (IntPtr)handle; }
+        public Object() : base(IntPtr.Zero) { }
+        public Object(IntPtr pointer) : base(pointer) { m_CachedPtr = pointer; }
+        public Object(nuint handle) : base((IntPtr)handle) { m_CachedPtr = (IntPtr)handle; }
         public unsafe Object(nuint handle, long* args) : this(handle) { }
-        public Object(EntityId id) { Bind(this, id); }
+        public Object(EntityId id) : base(IntPtr.Zero) { Bind(this, id); }
 
         public string name { get; set; }
 

@@ -40,8 +40,8 @@ void Start()
     var argv = new[] { "host" }.Concat(args).ToArray();
     foreach (var table in NativeHost.Start(argv))
         Console.WriteLine(table.Name == "NativeSupport"
-            ? $"{table.Name,-44} {table.Size,5} bytes  handed to the runtime"
-            : $"{table.Name,-44} {table.Size,5} bytes  {table.FilledSlots}/{table.Slots} slots filled");
+            ? $"{table.Name,-62} {table.Size,5} bytes  handed to the runtime"
+            : $"{table.Name,-62} {table.Size,5} bytes  {table.FilledSlots}/{table.Slots} slots filled");
     Console.WriteLine("runtime argv: " + string.Join(" ", Environment.GetCommandLineArgs()));
 }
 

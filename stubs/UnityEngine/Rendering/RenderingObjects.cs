@@ -1,4 +1,4 @@
-// Stand-in for the engine's rendering objects (UnityEngine.Material, MaterialPropertyBlock, GraphicsBuffer, LightProbeProxyVolume, Texture, Sprite and its 2D render data).
+// Stand-in for the engine's rendering objects (UnityEngine.Material, MaterialPropertyBlock, GraphicsBuffer, LightProbeProxyVolume, Texture, RenderTexture, Sprite and its 2D render data).
 using System;
 
 namespace UnityEngine
@@ -6,6 +6,7 @@ namespace UnityEngine
     public class Material : Object
     {
         public Material() { }
+        public Material(IntPtr pointer) : base(pointer) { }
         public Material(nuint handle) : base(handle) { }
         public unsafe Material(nuint handle, long* args) : base(handle, args) { }
         public Material(EntityId id) : base(id) { }
@@ -31,6 +32,11 @@ namespace UnityEngine
         public Texture(nuint handle) : base(handle) { }
         public unsafe Texture(nuint handle, long* args) : base(handle, args) { }
         public Texture(EntityId id) : base(id) { }
+    }
+
+    public class RenderTexture : Texture
+    {
+        public RenderTexture(IntPtr pointer) : base(pointer) { }
     }
 
     public enum TextureFormat { Alpha8 = 1, RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }

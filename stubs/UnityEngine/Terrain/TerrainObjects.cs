@@ -5,6 +5,7 @@ namespace UnityEngine
 {
     public partial class Terrain : Behaviour
     {
+        internal Terrain(IntPtr pointer) : base(pointer) { }
         internal Terrain(nuint handle) : base(handle) { }
         internal unsafe Terrain(nuint handle, long* args) : base(handle, args) { }
     }
