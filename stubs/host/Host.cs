@@ -229,10 +229,10 @@ public static unsafe partial class NativeHost
     }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static void AlcUnloading(IntPtr handle) => Print("context unloading: " + GCHandle.FromIntPtr(handle).Target);
+    static void AlcUnloading(IntPtr handle) => Print("context unloading: " + AlcName(handle));
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static void AlcCleanup(IntPtr handle) => Print("context cleanup: " + GCHandle.FromIntPtr(handle).Target);
+    static void AlcCleanup(IntPtr handle) => Print("context cleaned up");
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
     static void SetExecutingLoaded(int executing) { }

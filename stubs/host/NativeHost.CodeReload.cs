@@ -58,6 +58,14 @@ public static unsafe partial class NativeHost
         CodeReload->enter_code_loaded_scope();
     });
 
+    /// <summary>The engine's shutdown: the code leaves its scope and the manager unloads everything.</summary>
+    public static void Shutdown() => OnMainThread(() =>
+    {
+        CodeReload->exit_code_loaded_scope();
+        CodeReload->destroy_codereload_manager(s_Manager);
+        s_Manager = IntPtr.Zero;
+    });
+
     public static void StopStartupJitRecording() => OnMainThread(() => CodeReload->stop_startup_jit_recording(s_Manager, 1));
 
     static readonly System.Collections.Concurrent.BlockingCollection<Action> s_MainThreadWork = new();

@@ -13,11 +13,13 @@ switch (command)
     case "start":
         Start();
         NativeHost.Load(null, null);
+        NativeHost.Shutdown();
         return 0;
     case "load" when args.Length == 3:
         Start();
         Load();
         NativeHost.StopStartupJitRecording();
+        NativeHost.Shutdown();
         return 0;
     case "reload" when args.Length >= 4:
         Start();
@@ -29,6 +31,7 @@ switch (command)
         NativeHost.Reload();
         for (var i = 0; i < NativeHost.Roots.Count; i++)
             PrintObject(NativeHost.Root(i));
+        NativeHost.Shutdown();
         return 0;
     default:
         Console.Error.WriteLine("use: start [args...] | load <resolutions.json> <userAssemblies> | reload <resolutions.json> <userAssemblies> <rebuiltDir> [Type...]");
