@@ -21,25 +21,9 @@ namespace Engine.Tests;
 public static unsafe class CoreModuleTable
 {
     static readonly Type s_Layout = typeof(UnityEngine_CoreModule_ProxyFunctionPointers).GetNestedType("NativeFunctionPtrs", BindingFlags.NonPublic);
-    static IntPtr s_Table;
-
     public static int Size => Marshal.SizeOf(s_Layout);
 
-    public static IntPtr Table
-    {
-        get
-        {
-            if (s_Table == IntPtr.Zero)
-            {
-                var table = (IntPtr)NativeMemory.AllocZeroed((nuint)Size);
-                UnityEngine_CoreModule_ProxyFunctionPointers.InitCallbackStruct(table, Size);
-                s_Table = table;
-            }
-            return s_Table;
-        }
-    }
-
-    public static IntPtr Slot(string entry) => *(IntPtr*)(Table + Marshal.OffsetOf(s_Layout, entry + "_UnmanagedCallers_Fcn"));
+    public static IntPtr Slot(string entry) => ModuleTable.Slot(typeof(UnityEngine_CoreModule_ProxyFunctionPointers), entry);
 
     public static IntPtr Handle(object o) => GCHandle.ToIntPtr(GCHandle.Alloc(o));
 

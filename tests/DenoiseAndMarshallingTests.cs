@@ -13,16 +13,6 @@ using Xunit;
 namespace Engine.Tests;
 
 /// <summary>A slot of an engine module's callback table, as the host got the table at start.</summary>
-static unsafe class ModuleTable
-{
-    public static IntPtr Slot(Type module, string entry)
-    {
-        var table = Runtime.Start().First(t => t.Name == module.Name).Table;
-        var layout = module.GetNestedType("NativeFunctionPtrs", BindingFlags.NonPublic);
-        return *(IntPtr*)(table + Marshal.OffsetOf(layout, entry + "_UnmanagedCallers_Fcn"));
-    }
-}
-
 /// <summary>The engine assembly once more, in a context where no native library can be loaded.</summary>
 sealed class NoNativeLibraryContext : AssemblyLoadContext
 {

@@ -17,13 +17,7 @@ namespace Engine.Tests;
 /// <summary>The entities and analytics callback tables as the host got them from the program: a slot by its field name.</summary>
 public static unsafe class EntitiesTable
 {
-    public static IntPtr Slot(Type module, string entry)
-    {
-        var table = NativeHost.Table(module.Name).Table;
-        return *(IntPtr*)(table + Marshal.OffsetOf(module.GetNestedType("NativeFunctionPtrs", BindingFlags.NonPublic), entry + "_UnmanagedCallers_Fcn"));
-    }
-
-    public static IntPtr Entities(string entry) => Slot(typeof(UnityEngine_EntitiesModule_ProxyFunctionPointers), "Unity_Entities_" + entry);
+    public static IntPtr Entities(string entry) => ModuleTable.Slot(typeof(UnityEngine_EntitiesModule_ProxyFunctionPointers), "Unity_Entities_" + entry);
 }
 
 public unsafe class EntitiesTests
@@ -294,7 +288,7 @@ public unsafe class EntitiesTests
     {
         Runtime.Start();
         IntPtr result = IntPtr.Zero, exception = IntPtr.Zero;
-        ((delegate* unmanaged[Cdecl]<IntPtr*, IntPtr, void>)EntitiesTable.Slot(typeof(UnityEngine_UnityAnalyticsCommonModule_ProxyFunctionPointers), "UnityEngine_Analytics_SubsystemsAnalyticStart_CreateSubsystemsAnalyticStart"))(&result, (IntPtr)(&exception));
+        ((delegate* unmanaged[Cdecl]<IntPtr*, IntPtr, void>)ModuleTable.Slot(typeof(UnityEngine_UnityAnalyticsCommonModule_ProxyFunctionPointers), "UnityEngine_Analytics_SubsystemsAnalyticStart_CreateSubsystemsAnalyticStart"))(&result, (IntPtr)(&exception));
 
         Assert.Equal(IntPtr.Zero, exception);
         Assert.IsType<UnityEngine.Analytics.SubsystemsAnalyticStart>(GCHandle.FromIntPtr(result).Target);

@@ -35,6 +35,17 @@ public static class Runtime
     }
 }
 
+/// <summary>An entry of a module's callback table, as the host's start got it filled.</summary>
+public static unsafe class ModuleTable
+{
+    public static IntPtr Slot(Type module, string entry)
+    {
+        var table = Runtime.Start().First(t => t.Name == module.Name).Table;
+        var layout = module.GetNestedType("NativeFunctionPtrs", System.Reflection.BindingFlags.NonPublic);
+        return *(IntPtr*)(table + Marshal.OffsetOf(layout, entry + "_UnmanagedCallers_Fcn"));
+    }
+}
+
 public unsafe class StartTests
 {
     [Fact]
