@@ -202,6 +202,7 @@ public unsafe class CoreModuleTests
         Assert.True(Transform.s_ScriptingAccessInitialized);
         Assert.True(EntityIdStore.s_Initialized);
         Assert.NotNull(UnityEngine.Assertions.AssertCore.s_Fail);
+        Assert.Same(typeof(UnityEngine.Object), Unity.Entities.TypeManager.UnityEngineObjectType);
         var id = EntityId.FromULong((3UL << 40) | 42);
         var bare = ((delegate*<EntityId, object>)TypeManagerV2.s_CreateBareObjectProxy)(id);
         Assert.Equal(typeof(UnityEngine.Object), bare.GetType());

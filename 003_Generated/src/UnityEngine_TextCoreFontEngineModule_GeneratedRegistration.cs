@@ -16,6 +16,7 @@ internal static class __UnityModuleInitialization {
         // Every call to Initialize runs the whole registration pass again.
         UnityEngine__TextCoreFontEngineModule__SFR.RegisterLifecycleMethod();
         global::UnityEngine.CoreInitializer.UnityEngine_CoreInitializer_Initialize_RegisterLifecycleMethod();
+        global::Unity.Entities.CoreModuleEntitiesSetup.Unity_Entities_CoreModuleEntitiesSetup_Install_RegisterLifecycleMethod();
         global::Unity.Animations.AvatarBaking.Unity_Animations_AvatarBaking_RegisterBakeCallback_RegisterLifecycleMethod();
         global::Unity.Animations.AvatarBaking.Unity_Animations_AvatarBaking_UnregisterBakeCallback_RegisterLifecycleMethod();
         global::Unity.Animations.AvatarMaskBaking.Unity_Animations_AvatarMaskBaking_RegisterBakeCallback_RegisterLifecycleMethod();

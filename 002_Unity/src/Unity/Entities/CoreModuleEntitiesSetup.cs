@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Unity.Entities
 {
-    static class CoreModuleEntitiesSetup
+    static partial class CoreModuleEntitiesSetup
     {
         [BurstInitialize]
         static void Install()

@@ -6,7 +6,7 @@ namespace Unity.Scripting.LifecycleManagement
 {
     /// <summary>
     /// Present while one load context's assemblies are loaded. Entering runs their
-    /// [OnAssemblyLoaded] methods; exiting runs their [OnAssemblyUnloading] methods and then
+    /// [BurstInitialize] methods, then their [OnAssemblyLoaded] methods; exiting runs their [OnAssemblyUnloading] methods and then
     /// forgets every method they registered, so nothing keeps them alive.
     /// </summary>
     internal abstract class AssemblyLoadedScopeBase : LifecycleScope
@@ -23,6 +23,7 @@ namespace Unity.Scripting.LifecycleManagement
 
         protected override void EnterManaged(ScopeTransitionHelper scopeTransitionHelper)
         {
+            scopeTransitionHelper.ExecuteMethodsInOrder<BurstInitializeAttribute>(this);
             scopeTransitionHelper.ExecuteMethodsInOrder<OnAssemblyLoadedAttribute>(this);
         }
 
