@@ -91,7 +91,7 @@ namespace Unity.Animations
         /// <param name="assetTypeName">The asset type name used in the error message</param>
         /// <typeparam name="T">The blob asset type of the reference</typeparam>
         [Conditional("ENABLE_UNITY_COLLECTIONS_CHECKS")]
-        internal static void EnsureValidity<T>(this BlobObjectReference<T> reference, FixedString64Bytes assetTypeName) where T : unmanaged
+        internal static void EnsureValidity<T>(this in BlobObjectReference<T> reference, FixedString64Bytes assetTypeName) where T : unmanaged
         {
             // Under Conditional the whole call, arguments included, is removed when
             // ENABLE_UNITY_COLLECTIONS_CHECKS is undefined. The check itself must therefore never
