@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 
-/// <summary>
-/// The registrations Register calls last: each hands one collection-backing helper to
-/// TypeManagerV2 as the factory of its collection type, the way FKilD hands over FK3Pu. The pointer
-/// type must match the helper exactly: (ref object, int) returning object.
-/// </summary>
+/// <summary>Registers each collection-backing helper with TypeManagerV2 as its type's factory.</summary>
 internal static partial class UnityEngine__TextCoreFontEngineModule__SFR {
     [MethodImpl(MethodImplOptions.AggressiveInlining)][global::UnityEngine.Scripting.StubBodyIfTypeNotInstantiated(typeof(UnityEngine.TextCore.LowLevel.GlyphIDSequence))] private static unsafe void FJv93() { global::UnityEngine.Internal.TypeManagerV2.RegisterFactory(typeof(global::UnityEngine.TextCore.LowLevel.GlyphIDSequence[]).TypeHandle, "UnityEngine__TextCoreFontEngineModule____UnityEngine__TextCore__LowLevel__GlyphIDSequence[]", (IntPtr)(void*)(delegate*<ref object, int, object>)(&F4J1A)); }
     [MethodImpl(MethodImplOptions.AggressiveInlining)][global::UnityEngine.Scripting.StubBodyIfTypeNotInstantiated(typeof(UnityEngine.TextCore.LowLevel.MarkAdjustmentRecord))] private static unsafe void FKRyw() { global::UnityEngine.Internal.TypeManagerV2.RegisterFactory(typeof(global::UnityEngine.TextCore.LowLevel.MarkAdjustmentRecord[]).TypeHandle, "UnityEngine__TextCoreFontEngineModule____UnityEngine__TextCore__LowLevel__MarkAdjustmentRecord[]", (IntPtr)(void*)(delegate*<ref object, int, object>)(&F6XjS)); }

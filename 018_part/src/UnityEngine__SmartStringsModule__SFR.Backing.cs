@@ -1,10 +1,6 @@
 using System;
 
-/// <summary>
-/// The registrations Register calls last: each hands one list-backing helper to TypeManagerV2 as the
-/// factory of its list type. The pointer type must match the helper exactly: (ref object, int)
-/// returning object.
-/// </summary>
+/// <summary>Registers each collection-backing helper with TypeManagerV2 as its type's factory.</summary>
 internal static partial class UnityEngine__SmartStringsModule__SFR
 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -1,8 +1,4 @@
-/// <summary>
-/// The registration Register calls last: it hands the string-array backing helper to TypeManagerV2
-/// as the factory of string[]. The pointer type must match the helper exactly: (ref object, int)
-/// returning object.
-/// </summary>
+/// <summary>Registers the string-array backing helper with TypeManagerV2 as the factory of string[].</summary>
 internal static partial class UnityEngine__UnityAnalyticsCommonModule__SFR {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
     [UnityEngine.Scripting.StubBodyIfTypeNotInstantiatedAttribute(typeof(System.String))]

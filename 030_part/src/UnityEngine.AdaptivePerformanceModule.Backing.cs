@@ -4,11 +4,7 @@ using System.Runtime.CompilerServices;
 using UnityEngine.AdaptivePerformance;
 using UnityEngine.Scripting;
 
-/// <summary>
-/// The registrations Register calls last: each hands one collection-backing helper, in the helpers'
-/// order, to TypeManagerV2 as the factory of its collection type. The pointer type must match the
-/// helper exactly: (ref object, int) returning object.
-/// </summary>
+/// <summary>Registers each collection-backing helper with TypeManagerV2 as its type's factory.</summary>
 internal static partial class UnityEngine__AdaptivePerformanceModule__SFR
 {
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -9,12 +9,9 @@ namespace UnityEngine.Bindings
     /// </summary>
     public static class SystemReflectionMarshalling
     {
-        public static IntPtr MarshalSystemType(Type type) => type == null ? IntPtr.Zero : type.TypeHandle.Value;
+        public static IntPtr MarshalSystemType(Type type) => type.TypeHandleIntPtr();
 
-        public static Type UnmarshalSystemType(IntPtr typeHandle)
-        {
-            return typeHandle == IntPtr.Zero ? null : Type.GetTypeFromHandle(RuntimeTypeHandle.FromIntPtr(typeHandle));
-        }
+        public static Type UnmarshalSystemType(IntPtr typeHandle) => typeHandle.TypeFromHandleIntPtr();
 
         public static MarshalledMethod MarshalMethodBase(MethodBase method)
             => method == null ? default : new MarshalledMethod { method = method.MethodHandle.Value, klass = method.DeclaringType.TypeHandle.Value };

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
 
-// Unity.Scripting.Profiling is used as a namespace (seven usings, for ProfilerMarker and
-// ProfilerCallbacks) and as a static class (two `using static` lines and one qualified call).
-// C# allows only one of them; keeping the namespace, with the class inside it as
-// Unity.Scripting.Profiling.Profiling, takes three one-line mends instead of seven.
+// Unity.Scripting.Profiling is the namespace; the static class of that name is Profiling.Profiling.
 namespace Unity.Scripting.Profiling
 {
     /// <summary>
