@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Host;
 using Unity.Private.Scripting.AssemblyLoader;
 using Xunit;
@@ -17,7 +18,7 @@ public class ReloadTransferTests
         [Serializable] public enum Tint { Red, Blue }
         [Serializable] public class A
         {
-            public int x = 300; public string s = "hi"; public A self; public Tint tint = Tint.Blue;
+            public int x = 300; public string s = "hi"; public A self; public Tint tint = Tint.Blue; public int retyped = 5;
             [NonSerialized] public int skipped = 7;
             public A() { self = this; }
         }
@@ -31,7 +32,7 @@ public class ReloadTransferTests
     const string Version2 = """
         using System;
         using System.Collections.Generic;
-        [Serializable] public class A { public byte x; public string s; public A self; public string tint; [NonSerialized] public int skipped; }
+        [Serializable] public class A { public byte x; public string s; public A self; public string tint; public string retyped = "new"; [NonSerialized] public int skipped; }
         [Serializable] public class Holder { public A a; public List<A> list; public Dictionary<string, A> map; }
         """;
 
@@ -59,6 +60,7 @@ public class ReloadTransferTests
             Assert.Equal("hi", Field(a, "s"));
             Assert.Same(a, Field(a, "self"));
             Assert.Equal("Blue", Field(a, "tint"));
+            Assert.Equal("new", Field(a, "retyped"));
             Assert.Equal(0, Field(a, "skipped"));
             Assert.Same(a, ((System.Collections.IList)Field(holder, "list"))[0]);
             Assert.Same(a, ((System.Collections.IDictionary)Field(holder, "map"))["k"]);
@@ -69,5 +71,46 @@ public class ReloadTransferTests
             File.Delete(dll);
             NativeHost.Reload();
         }
+    }
+
+    [Fact]
+    public void ARootOfARemovedTypeComesBackAsNoObjectAndItsContextUnloadsAKeptOneStays()
+    {
+        Runtime.Start();
+        var dll = ReloadFixture.Compile(Runtime.UserAssemblies, "TransferScripts", "[System.Serializable] public class Gone { }");
+        try
+        {
+            NativeHost.Reload();
+            var context = HoldRoot("Gone");
+            var kept = new Version(1, 2);
+            NativeHost.AddRoot(kept);
+            ReloadFixture.Compile(Runtime.UserAssemblies, "TransferScripts", "public class Kept { }");
+
+            NativeHost.Reload();
+
+            Assert.Null(NativeHost.Root(0));
+            Assert.Same(kept, NativeHost.Root(1));
+            for (var i = 0; i < 10 && context.IsAlive; i++)
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
+            Assert.False(context.IsAlive);
+        }
+        finally
+        {
+            NativeHost.Roots.Clear();
+            File.Delete(dll);
+            NativeHost.Reload();
+        }
+    }
+
+    /// <summary>Holds an object of the user type as the engine does; gives a weak reference to its context.</summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static WeakReference HoldRoot(string typeName)
+    {
+        var assembly = UnityAssemblyLoadContextWrapper.ActiveAssemblyLoadContexts[^1].Assemblies.ToArray().Single(a => a.GetName().Name == "TransferScripts");
+        NativeHost.AddRoot(Activator.CreateInstance(assembly.GetType(typeName)));
+        return new WeakReference(System.Runtime.Loader.AssemblyLoadContext.GetLoadContext(assembly));
     }
 }

@@ -28,7 +28,7 @@ namespace Unity.Scripting.ObjectTransfer
                 in TransferContext transferContext)
             {
                 var sourceCatalog = transferContext.TypeSpecificServiceProvider.GetFieldTransferCatalog(sourceType, transferContext);
-                return new SourceTargetFieldCatalogMap(sourceCatalog, _targetTypeCatalog);
+                return new SourceTargetFieldCatalogMap(sourceCatalog, _targetTypeCatalog, transferContext.TypeMapService);
             }
         }
 

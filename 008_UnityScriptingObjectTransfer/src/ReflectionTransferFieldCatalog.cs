@@ -58,18 +58,36 @@ namespace Unity.Scripting.ObjectTransfer
         }
 
         /// <summary>
-        /// The catalog's entries whose identifiers the other catalog also has.
+        /// The catalog's entries whose identifiers the other (source) catalog also has, with a
+        /// type that the transfer can write into this catalog's field. A field whose new type
+        /// can't take the old value is left out and keeps its new default.
         /// </summary>
-        internal ReflectionTransferFieldCatalog IntersectWith(ReflectionTransferFieldCatalog other)
+        internal ReflectionTransferFieldCatalog IntersectWith(ReflectionTransferFieldCatalog other, ITypeMapService typeMapService)
         {
             var fields = new FieldIdentifierMap();
             foreach (var (identifier, info) in FieldIdentifiers.FlatEntries)
             {
-                if (other.FieldIdentifiers.TryGetValue(identifier, out _))
+                if (other.FieldIdentifiers.TryGetValue(identifier, out var source) && CanTransfer(source.FieldType, info.FieldType, typeMapService))
                     fields.TryAdd(identifier, info);
             }
             return new ReflectionTransferFieldCatalog(fields);
         }
+
+        /// <summary>
+        /// As TransferBase.TryTransferType and TransferField go: primitives convert, an enum
+        /// converts to and from an enum, a primitive or a string (EnumTransfer), and any other
+        /// value is stored as its type in the new code, which the target field must be able to hold.
+        /// </summary>
+        static bool CanTransfer(Type sourceType, Type targetType, ITypeMapService typeMapService)
+        {
+            if (sourceType.IsPrimitive && targetType.IsPrimitive)
+                return true;
+            if (sourceType.IsEnum || targetType.IsEnum)
+                return IsEnumConvertible(sourceType) && IsEnumConvertible(targetType);
+            return typeMapService.TryGetUpdatedType(sourceType) is { } updatedType && targetType.IsAssignableFrom(updatedType);
+        }
+
+        static bool IsEnumConvertible(Type type) => type.IsEnum || type.IsPrimitive || type == typeof(string);
 
         /// <summary>
         /// False for a field the catalog does not list, and for a null or void source.
@@ -119,9 +137,9 @@ namespace Unity.Scripting.ObjectTransfer
     {
         readonly (ReflectionTransferFieldCatalog, ReflectionTransferFieldCatalog)[] _pairs;
 
-        public SourceTargetFieldCatalogMap(ReflectionTransferFieldCatalog sourceCatalog, ReflectionTransferFieldCatalog targetCatalog)
+        public SourceTargetFieldCatalogMap(ReflectionTransferFieldCatalog sourceCatalog, ReflectionTransferFieldCatalog targetCatalog, ITypeMapService typeMapService)
         {
-            _pairs = new[] { (sourceCatalog, targetCatalog.IntersectWith(sourceCatalog)) };
+            _pairs = new[] { (sourceCatalog, targetCatalog.IntersectWith(sourceCatalog, typeMapService)) };
         }
 
         public IEnumerator<(ReflectionTransferFieldCatalog, ReflectionTransferFieldCatalog)> GetEnumerator()

@@ -153,7 +153,8 @@ namespace Unity.Scripting.ObjectTransfer
                     Transfer(root, false);
                     break;
                 case InstanceTransferStrategy.ReuseInstance:
-                    // fields have been transferred
+                    // fields have been transferred; the original instance is the updated one
+                    root.SetUpdatedObject(root.GetOriginalObject());
                     break;
                 default:
                     throw new ArgumentOutOfRangeException($"{instanceTransferStrategy} is not implemented");

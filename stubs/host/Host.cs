@@ -174,10 +174,19 @@ public static unsafe partial class NativeHost
     static void DebugLog(int isError, int length, char* message) => Print((isError != 0 ? "error: " : "log: ") + new string(message, 0, length));
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static void LogException(IntPtr exception) => Print("exception: " + GCHandle.FromIntPtr(exception).Target);
+    static void LogException(IntPtr exception) => Print("exception: " + TakeException(exception));
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
-    static void LogFatal(IntPtr exception) => Print("fatal: " + GCHandle.FromIntPtr(exception).Target);
+    static void LogFatal(IntPtr exception) => Print("fatal: " + TakeException(exception));
+
+    /// <summary>The runtime hands over a handle per logged exception; the host frees it once read.</summary>
+    static object TakeException(IntPtr exception)
+    {
+        var handle = GCHandle.FromIntPtr(exception);
+        var target = handle.Target;
+        handle.Free();
+        return target;
+    }
 
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
     static void PrintfConsole(int length, char* message) => Print("console: " + new string(message, 0, length).TrimEnd('\n'));

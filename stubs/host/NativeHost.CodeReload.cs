@@ -169,7 +169,8 @@ public static unsafe partial class NativeHost
 
     public static void AddRoot(object instance) => Roots.Add(new ObjectTransferInterop.ObjectTransferRoot { InstanceId = (ulong)Roots.Count + 1, InstanceGcHandle = GCHandle.ToIntPtr(GCHandle.Alloc(instance)) });
 
-    public static object Root(int index) => GCHandle.FromIntPtr(Roots[index].InstanceGcHandle).Target;
+    /// <summary>A zero handle is no object: the root's type is gone from the new code.</summary>
+    public static object Root(int index) => Roots[index].InstanceGcHandle == IntPtr.Zero ? null : GCHandle.FromIntPtr(Roots[index].InstanceGcHandle).Target;
 
     /// <summary>Before the old code unloads, the engine hands its objects to a transfer context.</summary>
     [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
@@ -197,7 +198,8 @@ public static unsafe partial class NativeHost
             s_Transfer = IntPtr.Zero;
             for (var i = 0; i < updated.Length; i++)
             {
-                GCHandle.FromIntPtr(Roots[i].InstanceGcHandle).Free();
+                if (Roots[i].InstanceGcHandle != IntPtr.Zero)
+                    GCHandle.FromIntPtr(Roots[i].InstanceGcHandle).Free();
                 Roots[i] = updated[i];
                 Event($"transferred root {updated[i].InstanceId}: {Root(i)?.GetType().AssemblyQualifiedName}");
             }

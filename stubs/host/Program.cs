@@ -60,6 +60,11 @@ static Type LoadedType(string name)
 
 static void PrintObject(object value)
 {
+    if (value == null)
+    {
+        Console.WriteLine("root: no object");
+        return;
+    }
     Console.WriteLine($"root {value.GetType().FullName} from {value.GetType().Assembly.GetName().Name} ({System.Runtime.Loader.AssemblyLoadContext.GetLoadContext(value.GetType().Assembly)?.Name})");
     foreach (var field in value.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
     {

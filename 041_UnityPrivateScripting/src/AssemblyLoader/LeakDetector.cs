@@ -208,7 +208,10 @@ public void Dispose()
             {
                 if (!RunForcedLeakDetection(forcedChecks))
                 {
-                    // The forced leak detection failed, so we stop the observer thread for now.
+                    // The forced leak detection failed, so we stop the observer thread for now; the
+                    // next queued check starts a new one.
+                    lock (_alcCheckDatas)
+                        _gcObserverThreadRunning = false;
                     break;
                 }
             }

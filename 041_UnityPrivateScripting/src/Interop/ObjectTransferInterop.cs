@@ -107,13 +107,14 @@ internal static partial class ObjectTransferInterop
         }
         CodeReloadContext codeReloadContext = GetInstanceFromIntPtr<CodeReloadContext>(nameof(managedCodeReloadContextHandle), managedCodeReloadContextHandle);
         objectTransferManager.Transfer(codeReloadContext);
-        // The engine reads each root's updated object back from its slot; a null root stays empty.
+        // The engine reads each root's updated object back from its slot; a null root, or one whose
+        // type is gone from the new code, stays empty.
         for (int i = 0; i < destObjectTransferRootsLength; i++)
         {
             var root = objectTransferManager.TransferRoots[i];
             var destRoot = (ObjectTransferRoot*)destObjectTransferRoots + i;
             destRoot->InstanceId = root?.InstanceId ?? 0;
-            destRoot->InstanceGcHandle = root == null ? System.IntPtr.Zero : root.Instance.ToNativeRepresentation();
+            destRoot->InstanceGcHandle = root?.GetUpdatedObject().ToNativeRepresentation() ?? System.IntPtr.Zero;
         }
     }
 
