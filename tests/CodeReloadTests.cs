@@ -103,7 +103,7 @@ public unsafe class CodeReloadTests : IClassFixture<ReloadFixture>
     }
 
     [Fact]
-    public void ReloadRunsTheLifecycleMethodsUnloadsTheOldContextAndReportsALeak()
+    public void ReloadRunsTheLifecycleMethodsUnloadsTheOldContextReportsALeakAndChecksAgain()
     {
         var log = NativeHost.Log.Count;
         NativeHost.Load(_fixture.Bundle, _fixture.UserAssemblies);
@@ -128,6 +128,11 @@ public unsafe class CodeReloadTests : IClassFixture<ReloadFixture>
             NativeHost.Reload();
             WaitForLog("leak detection: 1 of 1 contexts still alive", log);
             GC.KeepAlive(kept);
+
+            // After the failed check, the next reload's contexts are checked again.
+            log = NativeHost.Log.Count;
+            NativeHost.Reload();
+            WaitForLog("every AssemblyLoadContext was collected", log);
         }
         finally
         {
