@@ -17,8 +17,8 @@ namespace Engine.Tests;
 
 /// <summary>
 /// An engine-side module and a user assembly, built for the test: the user assembly references
-/// the module and a library that is nowhere to be found, and registers an [AfterCodeLoaded] and a
-/// [BeforeCodeUnloading] method as the generated registration code does.
+/// the module and a library that is nowhere to be found, and registers two [AfterCodeLoaded] methods
+/// (one throws) and a [BeforeCodeUnloading] method as the generated registration code does.
 /// </summary>
 public sealed class ReloadFixture : IDisposable
 {
@@ -47,11 +47,13 @@ public sealed class ReloadFixture : IDisposable
         {
             [AfterCodeLoaded] static void AfterLoad() => Unity.Scripting.Debug.Log("UserScripts {{version}}: AfterCodeLoaded " + EngineModule.Name);
             [BeforeCodeUnloading] static void BeforeUnload() => Unity.Scripting.Debug.Log("UserScripts {{version}}: BeforeCodeUnloading");
+            [AfterCodeLoaded] static void Throws() => throw new System.InvalidOperationException("UserScripts {{version}}");
             static void UsesMissing() => Missing.Use();
             internal static void Register()
             {
                 LifecycleMethodRegistration.Register(typeof(AfterCodeLoadedAttribute), typeof(UserScript).Assembly, "UserScript.AfterLoad()", AfterLoad);
                 LifecycleMethodRegistration.Register(typeof(BeforeCodeUnloadingAttribute), typeof(UserScript).Assembly, "UserScript.BeforeUnload()", BeforeUnload);
+                LifecycleMethodRegistration.Register(typeof(AfterCodeLoadedAttribute), typeof(UserScript).Assembly, "UserScript.Throws()", Throws);
             }
         }
         internal static class __UnityModuleInitialization { static void Initialize() => UserScript.Register(); }
