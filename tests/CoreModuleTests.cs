@@ -224,19 +224,28 @@ public unsafe class CoreModuleTests
     }
 
     [Fact]
-    public void PlayerLoopHooksAreInsertedOnce()
+    public void TheWorldSlotsPutTheFrameHooksInThePlayerLoopOnce()
     {
         var other = new PlayerLoopSystem { type = typeof(CoreModuleTests) };
         PlayerLoop.SetPlayerLoop(new PlayerLoopSystem { subSystemList = new[] { other } });
-        RuntimeApplicationPlayerLoop.RegisterFrameUpdateToCurrentPlayerLoop();
-        RuntimeApplicationPlayerLoop.RegisterFrameUpdateToCurrentPlayerLoop();
+        IntPtr exception = IntPtr.Zero;
+        var swapIn = (delegate* unmanaged[Cdecl]<IntPtr*, void>)CoreModuleTable.Slot("Unity_Entities_DefaultWorldInitialization_SwapInBaseWorldAndAddSystems");
+        swapIn(&exception);
+        swapIn(&exception);
         var systems = PlayerLoop.GetCurrentPlayerLoop().subSystemList;
+        var frames = 0;
+        Action count = () => frames++;
+        RuntimeApplication.PreFrameUpdate += count;
+        systems[0].updateDelegate();
+        RuntimeApplication.PreFrameUpdate -= count;
 
+        Assert.Equal(IntPtr.Zero, exception);
+        Assert.Equal(1, frames);
         Assert.Equal(3, systems.Length);
         Assert.Equal("UpdatePreFrame", systems[0].type.Name);
         Assert.Equal(typeof(CoreModuleTests), systems[1].type);
         Assert.Equal("UpdatePostFrame", systems[2].type.Name);
-        RuntimeApplicationPlayerLoop.UnregisterFrameUpdateToCurrentPlayerLoop();
+        ((delegate* unmanaged[Cdecl]<IntPtr*, void>)CoreModuleTable.Slot("Unity_Entities_DefaultWorldInitialization_DestroyAllWorldsBeforeExitingPlaymode"))(&exception);
         Assert.Equal(new[] { other.type }, PlayerLoop.GetCurrentPlayerLoop().subSystemList.Select(s => s.type));
     }
 

@@ -91,6 +91,24 @@ public unsafe class DenoiseAndMarshallingTests
     }
 
     [Fact]
+    public void AConstructedDenoiserSmoothsANoisyImage()
+    {
+        var denoiser = new OpenImageDenoiser();
+        var noisy = Checkerboard();
+        var result = new float[noisy.Length];
+        Assert.True(denoiser.Initialize(4, 4));
+        fixed (float* input = noisy, output = result)
+        {
+            Assert.Equal(0, denoiser.DenoiseBuffer(DenoiseBufferType.Color, input, DenoiseChannels.RGBA));
+            Assert.Equal(0, denoiser.GetResult(output, DenoiseChannels.RGBA));
+        }
+        denoiser.Dispose();
+
+        Assert.True(Roughness(result) < Roughness(noisy) / 2);
+        Assert.Equal(IntPtr.Zero, denoiser.m_Ptr);
+    }
+
+    [Fact]
     public void DenoiserRejectsBadInputAndSpreadsASingleChannel()
     {
         using var denoiser = new OpenImageDenoiser(IntPtr.Zero);

@@ -241,7 +241,11 @@ public unsafe class UguiTests
         field.richTextHelper.SpriteCharColorsRef[2] = 7;
 
         Assert.True(undo.canUndo);
-        undo.Undo();
+        Input.keys.Add(KeyCode.LeftControl);
+        Input.keysDown.Add(KeyCode.Z);
+        undo.Update();
+        Input.keys.Clear();
+        Input.keysDown.Clear();
         Assert.Equal("ab", field.text);
         Assert.Equal(2, field.caretPosition);
         Assert.Equal(new short[] { -1, -1 }, field.richTextHelper.SpriteCharColorsRef);
@@ -256,15 +260,26 @@ public unsafe class UguiTests
     }
 
     [Fact]
-    public void TheUndoRingIndexWrapsIntoRange()
+    public void UndoPastTheRingsCapacityRestoresThePreviousText()
     {
-        var undo = new GameObject("U").AddComponent<InputFieldUndoController>();
-        undo.ResetCapacity(60);
-        undo.head = 70;
-        undo.count = 60;
-        Assert.Equal(5, undo.PhysicalIndex(15));
-        Assert.Equal(55, undo.PhysicalIndex(5));
-        Assert.Equal(0, undo.PhysicalIndex(70));
+        var go = new GameObject("Input");
+        var field = go.AddComponent<InputField>();
+        var undo = go.AddComponent<InputFieldUndoController>();
+        undo.maxSnapshotCount = 3;
+        undo.Awake();
+        undo.OnEnable();
+        foreach (var text in new[] { "a", "ab", "abc", "abcd", "abcde" })
+        {
+            field.text = text;
+            undo.OnEdit(InputFieldUndoController.EOpType.InsertLatin);
+        }
+        field.text = "abcdef";
+
+        undo.Undo();
+        Assert.Equal("abcde", field.text);
+        Assert.Equal(1, undo.PhysicalIndex(4));
+        undo.ApplySnapshots(0); // overwritten by the 4th push: refused
+        Assert.Equal("abcde", field.text);
     }
 
     [Fact]

@@ -301,9 +301,8 @@ public partial class InputFieldUndoController : UnityEngine.MonoBehaviour
         if (inputField is null)
             return;
         
-        // Checks against array length, not count, so a logical index in range can still point to a
-        // slot that was never written.
-        if (logicalIndex < 0 || logicalIndex >= this.snapshots.Length)
+        // Only the last count pushes are still held; older slots have been overwritten.
+        if (logicalIndex < this.head - this.count || logicalIndex >= this.head)
             return;
 
         var index = PhysicalIndex(logicalIndex);
@@ -335,9 +334,8 @@ public partial class InputFieldUndoController : UnityEngine.MonoBehaviour
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int PhysicalIndex(int logicalIndex)
     {
-        var bias = head - count;
-        // Adding capacity before the second modulo keeps the result non-negative, e.g. head 70,
-        // count 60, capacity 60: index 15 gives (5 % 60 + 60) % 60 = 5.
-        return ((logicalIndex - bias) % capacity + capacity) % capacity;
+        // Logical indices only grow, so the slot is the index modulo capacity, e.g. at capacity 60
+        // index 70 is slot 10.
+        return logicalIndex % capacity;
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the engine's entities package: Unity.Entities.DefaultWorldInitialization and RuntimeApplication (worlds are plain objects held by GC handles).
+// Stand-in for the engine's entities package: Unity.Entities.DefaultWorldInitialization and RuntimeApplication (worlds are plain objects held by GC handles; the world set-up puts the frame-update hooks in the player loop, the tear-down takes them out).
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -13,7 +13,7 @@ namespace Unity.Entities
         public static bool s_EditorWorldCreated;
 
         public static void PrepareBaseWorldForPlaymode() => s_PlaymodeWorldPrepared = true;
-        public static void SwapInBaseWorldAndAddSystems() { }
+        public static void SwapInBaseWorldAndAddSystems() => RuntimeApplicationPlayerLoop.RegisterFrameUpdateToCurrentPlayerLoop();
         public static void CreateEditorWorld() => s_EditorWorldCreated = true;
 
         public static void DestroyAllWorldsBeforeExitingPlaymode()
@@ -22,6 +22,7 @@ namespace Unity.Entities
                 world.Free();
             s_Worlds.Clear();
             s_PlaymodeWorldPrepared = false;
+            RuntimeApplicationPlayerLoop.UnregisterFrameUpdateToCurrentPlayerLoop();
         }
 
         public static GCHandle CreateTestWorld(bool isEditMode)

@@ -1,6 +1,7 @@
 /* Stand-in for the Open Image Denoise library (libOpenImageDenoise): the C functions that
    044's OIDNNative calls. One CPU device; its "RT"/"RTLightmap" filters smooth the colour image
-   with a 3x3 box filter instead of a trained network. */
+   with a 3x3 box filter instead of a trained network. At the end, the engine's native half of
+   044's OpenImageDenoiser: the object its owning constructor creates and Dispose destroys. */
 #include <stdbool.h>
 #include <stddef.h>
 #include <stdlib.h>
@@ -226,3 +227,7 @@ void oidnReleaseBuffer(Buffer *b)
     if (b) free(b->data);
     free(b);
 }
+
+void *Internal_Create_Injected(void) { return calloc(1, 1); }
+
+void Internal_Destroy_Injected(void *denoiser) { free(denoiser); }

@@ -1,14 +1,14 @@
 using System;
-using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 namespace UnityEngine.Rendering.Denoising;
 
-// The native half of OpenImageDenoiser: the engine implements these.
+// The native half of OpenImageDenoiser: the engine implements these (the stand-in library in stubs/oidn here).
 public partial class OpenImageDenoiser
 {
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DllImport("OpenImageDenoise")]
     static extern IntPtr Internal_Create_Injected();
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DllImport("OpenImageDenoise")]
     static extern void Internal_Destroy_Injected(IntPtr ptr);
 }
