@@ -9,6 +9,7 @@ using Unity.Scripting.LifecycleManagement;
 using UnityEngine;
 using UnityEngine.Animations;
 using Xunit;
+using NativeMemory = System.Runtime.InteropServices.NativeMemory;
 
 namespace Engine.Tests;
 

@@ -11,6 +11,7 @@ using UnityEngine.LowLevel;
 using UnityEngine.TextCore;
 using UnityEngine.TextCore.LowLevel;
 using Xunit;
+using NativeMemory = System.Runtime.InteropServices.NativeMemory;
 
 namespace Engine.Tests;
 

@@ -9,6 +9,7 @@ using UnityEngine;
 using UnityEngine.Bindings;
 using UnityEngine.Rendering.Denoising;
 using Xunit;
+using NativeMemory = System.Runtime.InteropServices.NativeMemory;
 
 namespace Engine.Tests;
 

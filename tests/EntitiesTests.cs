@@ -11,6 +11,7 @@ using UnityEngine;
 using UnityEngine.Internal;
 using UnityEngine.Serialization;
 using Xunit;
+using NativeMemory = System.Runtime.InteropServices.NativeMemory;
 
 namespace Engine.Tests;
 

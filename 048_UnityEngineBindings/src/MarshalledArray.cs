@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace UnityEngine.Bindings
 {
+    using NativeMemory = System.Runtime.InteropServices.NativeMemory;
     /// <summary>
     /// A block of elements that native code filled: the address of the first one and the count.
     /// Native code allocates the block with the native allocator (NativeMemory); Free releases it.

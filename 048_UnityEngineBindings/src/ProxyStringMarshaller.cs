@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace UnityEngine.Bindings
 {
+    using NativeMemory = System.Runtime.InteropServices.NativeMemory;
     /// <summary>
     /// Strings of the proxy entry points travel as UTF-16 spans. A null begin stands for a null
     /// string.

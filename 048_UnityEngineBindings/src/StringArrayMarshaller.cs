@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace UnityEngine.Bindings
 {
+    using NativeMemory = System.Runtime.InteropServices.NativeMemory;
     /// <summary>
     /// Strings in native blocks: each string is a UTF-16 MarshalledArray (null data for a null
     /// string), and a list of strings is a block of those.

@@ -1,4 +1,5 @@
 // Stand-in for the engine's UnityEngine.UIElements.EventBase and EventBase<T> as the IL2CPP proxies of part 052 use them: proxies wrapping a native object pointer; IMEEvent overrides Init.
+// ReleasingResourcesEvent (052) derives from a parameterless EventBase<T>, registers its factory with SetCreateFunction, and names EventCategory, its attribute and IProfilerIgnoredEvent.
 using System;
 
 namespace UnityEngine.UIElements
@@ -12,6 +13,25 @@ namespace UnityEngine.UIElements
     {
         public EventBase(IntPtr pointer) : base(pointer) { }
 
-        public abstract void Init();
+        protected EventBase() : base(IntPtr.Zero) { }
+
+        protected static void SetCreateFunction(Func<T> createMethod) { }
+
+        public virtual void Init() { }
+    }
+
+    internal enum EventCategory
+    {
+        ReleaseResources
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    internal class EventCategoryAttribute : Attribute
+    {
+        public EventCategoryAttribute(EventCategory category) { }
+    }
+
+    internal interface IProfilerIgnoredEvent
+    {
     }
 }

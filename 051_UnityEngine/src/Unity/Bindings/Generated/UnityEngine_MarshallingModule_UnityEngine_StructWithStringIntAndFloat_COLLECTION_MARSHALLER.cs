@@ -1,6 +1,7 @@
 using System.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.Bindings;
+using NativeMemory = System.Runtime.InteropServices.NativeMemory;
 
 namespace Unity.Bindings.Generated
 {
