@@ -1,3 +1,5 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Unity.Properties;
 using UnityEngine;
@@ -15,6 +17,26 @@ public class Il2CppProxyTests
 {
     static Il2CppSystem.Type TypeOf(string namespaze, string name) =>
         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", namespaze, name)));
+
+    [Fact]
+    public void EveryProxyClassIsBoundAfterStart()
+    {
+        Runtime.Start();
+        var unbound = new List<string>();
+        foreach (var type in typeof(ConverterKey).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters))
+        {
+            var handles = type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                .Where(f => f.Name.StartsWith("NativeMethodInfoPtr_") || f.Name.StartsWith("NativeFieldInfoPtr_")).ToList();
+            if (handles.Count == 0)
+                continue;
+            RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+            unbound.AddRange(handles.Where(f => (IntPtr)f.GetValue(null) == IntPtr.Zero).Select(f => type + "." + f.Name));
+            // A static class has no class-pointer store in C#; its handles show that its class was found.
+            if (!(type.IsAbstract && type.IsSealed) && (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetField("NativeClassPtr").GetValue(null) == IntPtr.Zero)
+                unbound.Add(type.FullName);
+        }
+        Assert.Empty(unbound);
+    }
 
     [Fact]
     public void InteropGeneration_ConverterKeyIsConstructedComparedAndHashed()

@@ -10,6 +10,14 @@ namespace UnityEngine.Purchasing {
 
 		private static readonly nint NativeMethodInfoPtr_LogIAPError_Public_Static_Void_ILogger_String_0;
 
+		static LoggerExtensions() {
+			// A static class can't be a type argument in C#, so its class pointer stays local to the look-ups.
+			nint nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.Purchasing.dll", "UnityEngine.Purchasing", "LoggerExtensions");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeMethodInfoPtr_LogIAPWarning_Public_Static_Void_ILogger_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "LogIAPWarning", "System.Void", "UnityEngine.ILogger", "System.String");
+			NativeMethodInfoPtr_LogIAPError_Public_Static_Void_ILogger_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "LogIAPError", "System.Void", "UnityEngine.ILogger", "System.String");
+		}
+
 		[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1647752, RefRangeEnd = 1647754, XrefRangeStart = 1647747, XrefRangeEnd = 1647752, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static void LogIAPWarning(this ILogger logger, string message) {

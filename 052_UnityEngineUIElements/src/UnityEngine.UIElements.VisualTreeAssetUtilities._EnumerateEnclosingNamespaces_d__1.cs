@@ -55,6 +55,28 @@ public static partial class VisualTreeAssetUtilities
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+		static _EnumerateEnclosingNamespaces_d__1()
+		{
+			// The outer class is static and has no class pointer store, so it is looked up by name again.
+			Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "VisualTreeAssetUtilities"), "<EnumerateEnclosingNamespaces>d__1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr_fullTypeName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, "fullTypeName");
+			NativeFieldInfoPtr___3__fullTypeName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, "<>3__fullTypeName");
+			NativeFieldInfoPtr__startIndex_5__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, "<startIndex>5__1");
+			NativeFieldInfoPtr__lastDot_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, "<lastDot>5__2");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.String>.get_Current", "System.String");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<System.String>.GetEnumerator", "System.Collections.Generic.IEnumerator<System.String>");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities._EnumerateEnclosingNamespaces_d__1>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+		}
+
 		/// <summary>
 		/// Iterator state held in the native object. Writing it from managed code changes where the
 		/// next MoveNext resumes.

@@ -32,6 +32,19 @@ public static partial class VisualTreeAssetUtilities
 
 		private static readonly IntPtr NativeMethodInfoPtr__GetParentAsset_b__2_Internal_Boolean_UxmlObjectAsset_0;
 
+		static __c__DisplayClass0_0()
+		{
+			// The outer class is static and has no class pointer store, so it is looked up by name again.
+			Il2CppClassPointerStore<VisualTreeAssetUtilities.__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "VisualTreeAssetUtilities"), "<>c__DisplayClass0_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisualTreeAssetUtilities.__c__DisplayClass0_0>.NativeClassPtr);
+			NativeFieldInfoPtr_parentId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualTreeAssetUtilities.__c__DisplayClass0_0>.NativeClassPtr, "parentId");
+			NativeFieldInfoPtr___9__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VisualTreeAssetUtilities.__c__DisplayClass0_0>.NativeClassPtr, "<>9__2");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities.__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__GetParentAsset_b__0_Internal_Boolean_VisualElementAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities.__c__DisplayClass0_0>.NativeClassPtr, false, "<GetParentAsset>b__0", "System.Boolean", "UnityEngine.UIElements.VisualElementAsset");
+			NativeMethodInfoPtr__GetParentAsset_b__1_Internal_Boolean_TemplateAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities.__c__DisplayClass0_0>.NativeClassPtr, false, "<GetParentAsset>b__1", "System.Boolean", "UnityEngine.UIElements.TemplateAsset");
+			NativeMethodInfoPtr__GetParentAsset_b__2_Internal_Boolean_UxmlObjectAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAssetUtilities.__c__DisplayClass0_0>.NativeClassPtr, false, "<GetParentAsset>b__2", "System.Boolean", "UnityEngine.UIElements.UxmlObjectAsset");
+		}
+
 		public unsafe int parentId
 		{
 			get

@@ -13,8 +13,8 @@ namespace UnityEngine.UIElements;
 public static partial class VisualTreeAssetUtilities
 {
 	/// <summary>
-	/// Native method handles for the runtime's static methods. None of them is assigned in the code
-	/// shown, so every wrapper below invokes whatever handle the static initialization stores here.
+	/// Native method handles for the runtime's static methods, looked up once by the static
+	/// constructor below; every wrapper invokes the handle stored here.
 	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr_GetParentAsset_Public_Static_UxmlAsset_VisualTreeAsset_UxmlAsset_0;
 
@@ -25,6 +25,18 @@ public static partial class VisualTreeAssetUtilities
 	private static readonly IntPtr NativeMethodInfoPtr_FindUxmlNamespaceDefinitionForTypeName_Public_Static_UxmlNamespaceDefinition_VisualTreeAsset_UxmlAsset_String_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_GatherUxmlNamespaceDefinitions_Public_Static_Void_VisualTreeAsset_UxmlAsset_List_1_UxmlNamespaceDefinition_0;
+
+	static VisualTreeAssetUtilities()
+	{
+		// A static class can't be a type argument in C#, so its class pointer stays local to the look-ups.
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "VisualTreeAssetUtilities");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_GetParentAsset_Public_Static_UxmlAsset_VisualTreeAsset_UxmlAsset_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetParentAsset", "UnityEngine.UIElements.UxmlAsset", "UnityEngine.UIElements.VisualTreeAsset", "UnityEngine.UIElements.UxmlAsset");
+		NativeMethodInfoPtr_EnumerateEnclosingNamespaces_Public_Static_IEnumerable_1_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "EnumerateEnclosingNamespaces", "System.Collections.Generic.IEnumerable<System.String>", "System.String");
+		NativeMethodInfoPtr_FindUxmlNamespaceDefinitionFromPrefix_Public_Static_UxmlNamespaceDefinition_VisualTreeAsset_UxmlAsset_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindUxmlNamespaceDefinitionFromPrefix", "UnityEngine.UIElements.UxmlNamespaceDefinition", "UnityEngine.UIElements.VisualTreeAsset", "UnityEngine.UIElements.UxmlAsset", "System.String");
+		NativeMethodInfoPtr_FindUxmlNamespaceDefinitionForTypeName_Public_Static_UxmlNamespaceDefinition_VisualTreeAsset_UxmlAsset_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindUxmlNamespaceDefinitionForTypeName", "UnityEngine.UIElements.UxmlNamespaceDefinition", "UnityEngine.UIElements.VisualTreeAsset", "UnityEngine.UIElements.UxmlAsset", "System.String");
+		NativeMethodInfoPtr_GatherUxmlNamespaceDefinitions_Public_Static_Void_VisualTreeAsset_UxmlAsset_List_1_UxmlNamespaceDefinition_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GatherUxmlNamespaceDefinitions", "System.Void", "UnityEngine.UIElements.VisualTreeAsset", "UnityEngine.UIElements.UxmlAsset", "System.Collections.Generic.List<UnityEngine.UIElements.UxmlNamespaceDefinition>");
+	}
 
 	/// <summary>
 	/// Asks the runtime for the element that encloses asset inside vta. A zero result comes back as

@@ -117,6 +117,12 @@ namespace Il2CppInterop.Runtime
             return GetMethod(clazz, "#" + token);
         }
 
+        // Looks a method up by name and signature instead of by token.
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+        {
+            return GetMethod(clazz, methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
+        }
+
         protected static IntPtr GetMethod(IntPtr clazz, string key)
         {
             ClassRecord owner = Record<ClassRecord>(clazz);

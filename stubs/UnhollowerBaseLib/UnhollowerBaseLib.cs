@@ -9,12 +9,6 @@ namespace UnhollowerBaseLib
         {
         }
 
-        // Looks a method up by name and signature instead of by token.
-        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
-        {
-            return GetMethod(clazz, methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
-        }
-
         public static string RenderTypeName<T>(bool addRefMarker = false)
         {
             return (typeof(T) == typeof(string) ? "System.String" : typeof(T).FullName) + (addRefMarker ? "&" : "");

@@ -20,6 +20,22 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_GetScreenRect_Injected_Private_Void_byref_Rect_byref_Rect_0;
         private static readonly IntPtr NativeMethodInfoPtr_HitTest_Injected_Private_Boolean_byref_Vector2_byref_Rect_0;
 
+        static GUIElement()
+        {
+            Il2CppClassPointerStore<GUIElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GUIElement");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GUIElement>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIElement>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr_HitTest_Public_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIElement>.NativeClassPtr, false, "HitTest", "System.Boolean", new string[] { "UnityEngine.Vector3" });
+            NativeMethodInfoPtr_HitTest_Public_Boolean_Vector3_Camera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIElement>.NativeClassPtr, false, "HitTest", "System.Boolean", new string[] { "UnityEngine.Vector3", "UnityEngine.Camera" });
+            NativeMethodInfoPtr_GetScreenRect_Public_Rect_Camera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIElement>.NativeClassPtr, false, "GetScreenRect", "UnityEngine.Rect", new string[] { "UnityEngine.Camera" });
+            NativeMethodInfoPtr_GetScreenRect_Public_Rect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIElement>.NativeClassPtr, false, "GetScreenRect", "UnityEngine.Rect", new string[0]);
+            NativeMethodInfoPtr_GetScreenRect_Private_Rect_Rect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIElement>.NativeClassPtr, false, "GetScreenRect", "UnityEngine.Rect", new string[] { "UnityEngine.Rect" });
+            NativeMethodInfoPtr_HitTest_Private_Boolean_Vector2_Rect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIElement>.NativeClassPtr, false, "HitTest", "System.Boolean", new string[] { "UnityEngine.Vector2", "UnityEngine.Rect" });
+            NativeMethodInfoPtr_GetCameraOrWindowRect_Private_Static_Rect_Camera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIElement>.NativeClassPtr, false, "GetCameraOrWindowRect", "UnityEngine.Rect", new string[] { "UnityEngine.Camera" });
+            NativeMethodInfoPtr_GetScreenRect_Injected_Private_Void_byref_Rect_byref_Rect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIElement>.NativeClassPtr, false, "GetScreenRect_Injected", "System.Void", new string[] { "UnityEngine.Rect&", "UnityEngine.Rect&" });
+            NativeMethodInfoPtr_HitTest_Injected_Private_Boolean_byref_Vector2_byref_Rect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIElement>.NativeClassPtr, false, "HitTest_Injected", "System.Boolean", new string[] { "UnityEngine.Vector2&", "UnityEngine.Rect&" });
+        }
+
         /// <summary>
         /// A null camera is passed on as a null pointer, not rejected, because
         /// Il2CppObjectBaseToPtr allows null.

@@ -6,6 +6,25 @@ namespace UnityEngine
 {
     public class GUITexture : UnityEngine.GUIElement
     {
+        static GUITexture()
+        {
+            UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GUITexture");
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr_get_color_Public_get_Color_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "get_color", "UnityEngine.Color", new string[0]);
+            NativeMethodInfoPtr_set_color_Public_set_Void_Color_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "set_color", "System.Void", new string[] { "UnityEngine.Color" });
+            NativeMethodInfoPtr_get_texture_Public_get_Texture_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "get_texture", "UnityEngine.Texture", new string[0]);
+            NativeMethodInfoPtr_set_texture_Public_set_Void_Texture_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "set_texture", "System.Void", new string[] { "UnityEngine.Texture" });
+            NativeMethodInfoPtr_get_pixelInset_Public_get_Rect_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "get_pixelInset", "UnityEngine.Rect", new string[0]);
+            NativeMethodInfoPtr_set_pixelInset_Public_set_Void_Rect_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "set_pixelInset", "System.Void", new string[] { "UnityEngine.Rect" });
+            NativeMethodInfoPtr_get_border_Public_get_RectOffset_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "get_border", "UnityEngine.RectOffset", new string[0]);
+            NativeMethodInfoPtr_set_border_Public_set_Void_RectOffset_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "set_border", "System.Void", new string[] { "UnityEngine.RectOffset" });
+            NativeMethodInfoPtr_get_color_Injected_Private_Void_byref_Color_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "get_color_Injected", "System.Void", new string[] { "UnityEngine.Color&" });
+            NativeMethodInfoPtr_set_color_Injected_Private_Void_byref_Color_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "set_color_Injected", "System.Void", new string[] { "UnityEngine.Color&" });
+            NativeMethodInfoPtr_get_pixelInset_Injected_Private_Void_byref_Rect_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "get_pixelInset_Injected", "System.Void", new string[] { "UnityEngine.Rect&" });
+            NativeMethodInfoPtr_set_pixelInset_Injected_Private_Void_byref_Rect_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr, false, "set_pixelInset_Injected", "System.Void", new string[] { "UnityEngine.Rect&" });
+        }
+
         private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
         public unsafe GUITexture() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUITexture>.NativeClassPtr))
@@ -124,6 +143,16 @@ namespace UnityEngine
 {
     public class GUILayer : UnityEngine.Behaviour
     {
+        static GUILayer()
+        {
+            UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUILayer>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GUILayer");
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUILayer>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUILayer>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr_HitTest_Public_GUIElement_Vector3_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUILayer>.NativeClassPtr, false, "HitTest", "UnityEngine.GUIElement", new string[] { "UnityEngine.Vector3" });
+            NativeMethodInfoPtr_HitTest_Private_GUIElement_Vector2_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUILayer>.NativeClassPtr, false, "HitTest", "UnityEngine.GUIElement", new string[] { "UnityEngine.Vector2" });
+            NativeMethodInfoPtr_HitTest_Injected_Private_GUIElement_byref_Vector2_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUILayer>.NativeClassPtr, false, "HitTest_Injected", "UnityEngine.GUIElement", new string[] { "UnityEngine.Vector2&" });
+        }
+
         private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
         public unsafe GUILayer() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<UnityEngine.GUILayer>.NativeClassPtr))

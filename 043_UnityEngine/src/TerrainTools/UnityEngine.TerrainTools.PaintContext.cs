@@ -417,6 +417,34 @@ namespace UnityEngine.TerrainTools
             private static readonly IntPtr NativeMethodInfoPtr_Make_Public_Static_TerrainTile_Terrain_Int32_Int32_RectInt_Int32_Int32_Int32_0;
             
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            static TerrainTile()
+            {
+                var nestedPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnityEngine.TerrainTools.PaintContext>.NativeClassPtr, "TerrainTile");
+                Il2CppClassPointerStore<TerrainTile>.NativeClassPtr = nestedPtr;
+                NativeFieldInfoPtr_terrain = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nestedPtr, "terrain");
+                NativeFieldInfoPtr_tileOriginPixels = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nestedPtr, "tileOriginPixels");
+                NativeFieldInfoPtr_clippedTerrainPixels = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nestedPtr, "clippedTerrainPixels");
+                NativeFieldInfoPtr_clippedPCPixels = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nestedPtr, "clippedPCPixels");
+                NativeFieldInfoPtr_paddedTerrainPixels = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nestedPtr, "paddedTerrainPixels");
+                NativeFieldInfoPtr_paddedPCPixels = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nestedPtr, "paddedPCPixels");
+                NativeFieldInfoPtr_userData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nestedPtr, "userData");
+                NativeFieldInfoPtr_gatherEnable = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nestedPtr, "gatherEnable");
+                NativeFieldInfoPtr_scatterEnable = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nestedPtr, "scatterEnable");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_get_terrain_Private_Virtual_Final_New_get_Terrain_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.get_terrain", "UnityEngine.Terrain");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_get_clippedTerrainPixels_Private_Virtual_Final_New_get_RectInt_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.get_clippedTerrainPixels", "UnityEngine.RectInt");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_get_clippedPCPixels_Private_Virtual_Final_New_get_RectInt_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.get_clippedPCPixels", "UnityEngine.RectInt");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_get_paddedTerrainPixels_Private_Virtual_Final_New_get_RectInt_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.get_paddedTerrainPixels", "UnityEngine.RectInt");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_get_paddedPCPixels_Private_Virtual_Final_New_get_RectInt_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.get_paddedPCPixels", "UnityEngine.RectInt");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_get_gatherEnable_Private_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.get_gatherEnable", "System.Boolean");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_set_gatherEnable_Private_Virtual_Final_New_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.set_gatherEnable", "System.Void", "System.Boolean");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_get_scatterEnable_Private_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.get_scatterEnable", "System.Boolean");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_set_scatterEnable_Private_Virtual_Final_New_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.set_scatterEnable", "System.Void", "System.Boolean");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_get_userData_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.get_userData", "System.Object");
+                NativeMethodInfoPtr_UnityEngine_TerrainTools_PaintContext_ITerrainInfo_set_userData_Private_Virtual_Final_New_set_Void_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "UnityEngine.TerrainTools.PaintContext.ITerrainInfo.set_userData", "System.Void", "System.Object");
+                NativeMethodInfoPtr_Make_Public_Static_TerrainTile_Terrain_Int32_Int32_RectInt_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, "Make", "UnityEngine.TerrainTools.PaintContext/TerrainTile", "UnityEngine.Terrain", "System.Int32", "System.Int32", "UnityEngine.RectInt", "System.Int32", "System.Int32", "System.Int32");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nestedPtr, false, ".ctor", "System.Void");
+            }
         }
     }
 }

@@ -46,4 +46,15 @@ public static class LayoutValueExtensions
 	private static readonly IntPtr NativeMethodInfoPtr_Percent_Public_Static_LayoutValue_Int32_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Pt_Public_Static_LayoutValue_Int32_0;
+
+	static LayoutValueExtensions()
+	{
+		// A static class can't be a type argument in C#, so its class pointer stays local to the look-ups.
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements.Layout", "LayoutValueExtensions");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_Percent_Public_Static_LayoutValue_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Percent", "UnityEngine.UIElements.Layout.LayoutValue", "System.Single");
+		NativeMethodInfoPtr_Pt_Public_Static_LayoutValue_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Pt", "UnityEngine.UIElements.Layout.LayoutValue", "System.Single");
+		NativeMethodInfoPtr_Percent_Public_Static_LayoutValue_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Percent", "UnityEngine.UIElements.Layout.LayoutValue", "System.Int32");
+		NativeMethodInfoPtr_Pt_Public_Static_LayoutValue_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Pt", "UnityEngine.UIElements.Layout.LayoutValue", "System.Int32");
+	}
 }
