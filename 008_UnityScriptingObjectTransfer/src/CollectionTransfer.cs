@@ -115,23 +115,20 @@ namespace Unity.Scripting.ObjectTransfer
                 {
                     case InstanceTransferStrategy.ReuseInstance:
                     {
-                        if (!reuseSourceInstance)
+                        var target = targetCollection.BeginAddItem();
+
+                        // An exact type match is copied directly; any other type is set as an
+                        // object.
+                        if (itemSourceValue.ValueType == typeof(T))
                         {
-                            var target = targetCollection.BeginAddItem();
-
-                            // An exact type match is copied directly; any other type is set as an
-                            // object.
-                            if (itemSourceValue.ValueType == typeof(T))
-                            {
-                                itemSourceValue.CopyTo(target);
-                            }
-                            else
-                            {
-                                target.Set(itemSourceValue.GetObject());
-                            }
-
-                            targetCollection.EndAddItem();
+                            itemSourceValue.CopyTo(target);
                         }
+                        else
+                        {
+                            target.Set(itemSourceValue.GetObject());
+                        }
+
+                        targetCollection.EndAddItem();
                         break;
                     }
                     case InstanceTransferStrategy.ReuseInstanceAndTransferReferences:
