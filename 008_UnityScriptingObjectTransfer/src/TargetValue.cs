@@ -119,7 +119,7 @@ namespace Unity.Scripting.ObjectTransfer
                 case TargetValueKind.ObjectReference:
                     // The slot may be typed more narrowly than object, so writing an incompatible
                     // instance would break the slot's declared type.
-                    if (!_valueType.IsAssignableFrom(value.GetType()))
+                    if (value != null && !_valueType.IsAssignableFrom(value.GetType()))
                         throw new InvalidOperationException("Can't assign " + value.GetType().Name + " to " + _valueType.Name + ".");
                     _destinationObject[0] = value;
                     break;
