@@ -692,6 +692,9 @@ namespace Unity.Animations
             var array = NativeArrayUnsafeUtility.ConvertExistingDataToNativeArray<T>(ptr,
                 length,
                 Allocator.None);
+#if ENABLE_UNITY_COLLECTIONS_CHECKS
+            NativeArrayUnsafeUtility.SetAtomicSafetyHandle(ref array, AtomicSafetyHandle.GetTempUnsafePtrSliceHandle());
+#endif
             return array;
         }
 
