@@ -110,12 +110,12 @@ namespace Unity.Animations
                     // The cycle shift lands the jump on the offset phase. With range [0,2] and
                     // CycleOffset 0.25 the shift is 0.5, so jumping to 1 gives 1.5.
                     timerState.Time = Core.Repeat(time + GetCycleShift(timerState), timerState.Range, ref previousLoopCount);
-                    timerState.LoopCount = timerState.PreviousLoopCount;
+                    timerState.LoopCount = previousLoopCount;
                     break;
 
                 case WrapMode.PingPong:
                     timerState.Time = Core.PingPong(time, timerState.Range, ref previousLoopCount);
-                    timerState.LoopCount = timerState.PreviousLoopCount;
+                    timerState.LoopCount = previousLoopCount;
                     break;
             }
             // PreviousTime equals Time and DeltaTime is zero, so consumers see no traversal. Reset
