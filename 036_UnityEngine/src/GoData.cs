@@ -10,7 +10,7 @@ public class GoData : MonoBehaviour {
         if (data == null) data = new string[] { };
         var l = data.Length;
         if (l > 0) {
-            for (int i = 0; i < l; i++) {
+            for (int i = 0; i < l; i += 2) {
                 if (data[i] == k) {
                     if (i + 1 < l) {
                         data[i + 1] = v;
@@ -28,7 +28,7 @@ public class GoData : MonoBehaviour {
     public string Get(string k) {
         // Requires data to be set, since Get never creates the array.
         var l = data.Length;
-        for (int i = 0; i < l; i++) {
+        for (int i = 0; i < l; i += 2) {
             if (data[i] == k) if (i + 1 < l) return data[i + 1];
         }
         return null;
