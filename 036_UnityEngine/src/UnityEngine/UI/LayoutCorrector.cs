@@ -113,6 +113,7 @@ namespace UnityEngine.UI
         {
             TargetElement = target;
             HeightCorrection = scaledHeightCorrection;
+            _anchor = Mathf.NegativeInfinity;
             Anchor = scaledFrom;
         }
 
