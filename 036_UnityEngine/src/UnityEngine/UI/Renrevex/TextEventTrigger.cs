@@ -100,7 +100,7 @@ namespace UnityEngine.UI.Renrevex {
                                     }
 
                                     // A placeholder at the start is removed; anywhere else it is
-                                    // wrapped, with j + 2 for the offset added by the first
+                                    // wrapped, with j + 12 for the offset added by the first
                                     // insert.
                                     if (indexBegin == 0)
                                     {
@@ -111,7 +111,7 @@ namespace UnityEngine.UI.Renrevex {
                                     {
                                         // 构造插入的token并修改颜色
                                         txt = txt.Insert(indexBegin, "{ReadColor}")
-                                                              .Insert(j + 2, "{/Absolute}");
+                                                              .Insert(j + 12, "{/Absolute}");
                                     }
                                     break;
                                 }
@@ -296,9 +296,9 @@ namespace UnityEngine.UI.Renrevex {
                             
                             if (nextIsBox)
                             {
-                                foundStart = j + 2 + 14;
                                 if (foundCounter == clickIndex)
                                     break;
+                                foundStart = j + 2 + 14;
                                 ++foundCounter;
                             }
                             else
