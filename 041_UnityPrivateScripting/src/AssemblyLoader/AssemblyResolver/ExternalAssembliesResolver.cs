@@ -11,7 +11,7 @@ namespace Unity.Private.Scripting.AssemblyLoader.AssemblyResolver
     internal class ExternalAssembliesResolver : IAssemblyResolver
     {
         /// <summary>
-        /// Resolve, GetAllResolutions and registration take _lock, since DefaultResolver is not
+        /// Resolve, both listings and registration take _lock, since DefaultResolver is not
         /// thread-safe.
         /// </summary>
         private readonly DefaultResolver _guardedDefaultResolver;
@@ -30,7 +30,13 @@ namespace Unity.Private.Scripting.AssemblyLoader.AssemblyResolver
             }
         }
 
-        public IEnumerable<AssemblyResolution> GetInitialLoadedAssemblies() => _guardedDefaultResolver.GetInitialLoadedAssemblies();
+        public IEnumerable<AssemblyResolution> GetInitialLoadedAssemblies()
+        {
+            lock (_lock)
+            {
+                return new List<AssemblyResolution>(_guardedDefaultResolver.GetInitialLoadedAssemblies());
+            }
+        }
 
         /// <summary>
         /// Returns a snapshot, so registrations made after the call are not reflected in it.
