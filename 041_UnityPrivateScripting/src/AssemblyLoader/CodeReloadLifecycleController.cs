@@ -132,7 +132,7 @@ namespace Unity.Private.Scripting.AssemblyLoader
                         allLoadedTypes
                     });
                 }
-                catch (ReflectionTypeLoadException)
+                catch (TargetInvocationException e) when (e.InnerException is ReflectionTypeLoadException)
                     {}
             }
         }
