@@ -378,7 +378,7 @@ namespace Unity.Private.Scripting.StartupJit
             {
                 return Type.GetType(
                     typeName,
-                    _ => (Assembly)null,
+                    _ => module.Assembly,
                     (assembly, name, _) => ResolveLeafTypeName(name, module, batch),
                     false);
             }
