@@ -31,11 +31,6 @@ namespace Unity.Private.Scripting.StartupJit
             if (string.IsNullOrEmpty(libraryPath))
                 return Disabled.Instance;
 
-            // Replay runs only when recording is requested. Otherwise the no-op Disabled instance
-            // is used.
-            if (!recordProfile)
-                return Disabled.Instance;
-
             // Profiles load in the background. EndBatch blocks on them only when the batch ends.
             var profile = StartupJitProfile.LoadAsync(Path.Combine(libraryPath, "Scripting", k_ProfileFileName));
             var builtin = string.IsNullOrEmpty(managedScriptingCorePath) ? null : StartupJitProfile.LoadAsync(Path.Combine(managedScriptingCorePath, k_ProfileFileName));
