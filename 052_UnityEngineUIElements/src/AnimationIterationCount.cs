@@ -146,7 +146,7 @@ namespace UnityEngine.UIElements
                 /// visitors find the value.
                 /// </summary>
                 public override string Name { get; } = "value";
-                public override bool IsReadOnly { get; }
+                public override bool IsReadOnly { get; } = true;
 
                 public override float GetValue(ref AnimationIterationCount container) => container.value;
                 /// <summary>
