@@ -59,7 +59,7 @@ public class UIElementsTests
         Assert.Equal(new Vector2(1.5f, 2), AutoUxmlSerializationHelper.ConvertStringValue("(1.5, 2)", typeof(Vector2)));
         Assert.Equal(Speed.Slow, AutoUxmlSerializationHelper.ConvertStringValue("slow", typeof(Speed)));
         var bounds = (Bounds)AutoUxmlSerializationHelper.ConvertStringValue("(1, 2, 3) (4, 5, 6)", typeof(Bounds));
-        Assert.Equal((new Vector3(1, 2, 3), new Vector3(4, 5, 6)), (bounds.center, bounds.size));
+        Assert.Equal((new Vector3(1, 2, 3), new Vector3(4, 5, 6)), (bounds.center, bounds.extents));
         Assert.Equal(typeof(int), AutoUxmlSerializationHelper.ConvertStringValue("System.Int32", typeof(Type)));
 
         object bad = 0;

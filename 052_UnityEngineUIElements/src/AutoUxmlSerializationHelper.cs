@@ -508,7 +508,7 @@ namespace UnityEngine.UIElements
         {
             // Splits on the labels and on parentheses, then reads the first number group from
             // parts[1] and the second from parts[3]. "(1, 2, 3) (4, 5, 6)" splits into "", "1, 2,
-            // 3", " ", "4, 5, 6", "", giving center (1, 2, 3) and a second vector of (4, 5, 6).
+            // 3", " ", "4, 5, 6", "", giving center (1, 2, 3) and extents (4, 5, 6).
             // Text that puts anything else at those two indexes throws, and ConvertStringValue
             // turns that into null.
             var parts = s.Split(new[] {"center:", "extents:", "(", ")"}, StringSplitOptions.None);
@@ -516,7 +516,7 @@ namespace UnityEngine.UIElements
             var extentsParts = parts[3].Split(new[] {',', ' '}, StringSplitOptions.RemoveEmptyEntries);
             var center = new Vector3(float.Parse(centerParts[0], CultureInfo.InvariantCulture), float.Parse(centerParts[1], CultureInfo.InvariantCulture), float.Parse(centerParts[2], CultureInfo.InvariantCulture));
             var extents = new Vector3(float.Parse(extentsParts[0], CultureInfo.InvariantCulture), float.Parse(extentsParts[1], CultureInfo.InvariantCulture), float.Parse(extentsParts[2], CultureInfo.InvariantCulture));
-            return new Bounds(center, extents);
+            return new Bounds(center, extents * 2f);
         }
 
         private static BoundsInt ParseBoundsInt(string s)
