@@ -223,8 +223,14 @@ namespace UnityEngine.UIElements
 
         public static unsafe global::UnityEngine.UIElements.BindingId Invalid
         {
-            // The static field stores raw struct data, so the value is unboxed before it is copied
-            // in; only a setter is exposed.
+            // The static field stores raw struct data, so the value is copied through the unboxed
+            // data of a native box in both directions.
+            get
+            {
+                System.IntPtr boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingId>.NativeClassPtr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(BindingId.NativeFieldInfoPtr_Invalid, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(boxed));
+                return new BindingId(boxed);
+            }
             set => Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(BindingId.NativeFieldInfoPtr_Invalid, (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)));
         }
 
