@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Unity.Scripting.LifecycleManagement;
 
 namespace UnityEngine.UIElements
@@ -109,8 +110,18 @@ namespace UnityEngine.UIElements
                 return true;
             }
 
+            if (typeof(TContainer).IsValueType)
+                CopyToBox(typedTarget, target);
+
             returnCode = Unity.Properties.VisitReturnCode.Ok;
             return true;
+        }
+
+        static void CopyToBox(TContainer source, object box)
+        {
+            object boxedSource = source;
+            foreach (var field in typeof(TContainer).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                field.SetValue(box, field.GetValue(boxedSource));
         }
     }
 }
