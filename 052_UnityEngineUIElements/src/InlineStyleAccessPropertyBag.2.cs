@@ -220,7 +220,7 @@ namespace UnityEngine.UIElements
                     nint* arguments = stackalloc nint[1];
                     // A StyleBackground passed by ref goes to the native side as a single pointer
                     // argument, so the argument array holds exactly one slot.
-                    arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(sv);
+                    arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sv));
                     // A native exception is reported through the out pointer rather than thrown,
                     // so the raise call that follows must run before the result is used.
                     nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_6_Internal_VectorImage_byref_StyleBackground_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out nint exception);
