@@ -19,7 +19,7 @@ public sealed class PropertyPathInfo : Il2CppSystem.ValueType
         IntPtr exception = default(IntPtr);
         void** arguments = stackalloc void*[2]
         {
-            (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(propertyPath),
+            (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(propertyPath)),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(type)
         };
         // The native constructor runs on the struct's data, so the boxed object is unboxed to get
