@@ -306,7 +306,7 @@ namespace UnityEngine.UIElements
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The single argument array holds one pointer for sv. Its length must match
                     // the native method's parameter count.
-                    var __params = stackalloc void*[1] { (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sv) };
+                    var __params = stackalloc void*[1] { (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sv)) };
                     System.IntPtr exc;
                     // Instance call: this.Pointer is the receiver and __params supplies sv.
                     var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InlineStyleAccessPropertyBag.InlineStyleBackgroundProperty.__c.NativeMethodInfoPtr___ctor_b__0_3_Internal_Texture2D_byref_StyleBackground_0, this.Pointer, __params, out exc);
@@ -326,7 +326,7 @@ namespace UnityEngine.UIElements
                     // Same pattern as the texture converter: check the receiver, pass sv, raise
                     // any native exception, then wrap the result.
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var __params = stackalloc void*[1] { (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sv) };
+                    var __params = stackalloc void*[1] { (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sv)) };
                     System.IntPtr exc;
                     var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InlineStyleAccessPropertyBag.InlineStyleBackgroundProperty.__c.NativeMethodInfoPtr___ctor_b__0_4_Internal_Sprite_byref_StyleBackground_0, this.Pointer, __params, out exc);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -343,7 +343,7 @@ namespace UnityEngine.UIElements
                     // Same call pattern as the texture and sprite converters, but it returns a
                     // render texture.
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var __params = stackalloc void*[1] { (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sv) };
+                    var __params = stackalloc void*[1] { (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(sv)) };
                     System.IntPtr exc;
                     var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InlineStyleAccessPropertyBag.InlineStyleBackgroundProperty.__c.NativeMethodInfoPtr___ctor_b__0_5_Internal_RenderTexture_byref_StyleBackground_0, this.Pointer, __params, out exc);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
