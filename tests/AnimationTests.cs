@@ -348,6 +348,8 @@ public unsafe class AnimationTests
         loop.CycleOffset = 0.25f;
         loop.Rewind();
         Assert.Equal((new DiscreteTime(1), 0), (loop.Time, loop.LoopCount));
+        loop.JumpToTime(new DiscreteTime(9));
+        Assert.Equal((new DiscreteTime(2), 2), (loop.Time, loop.LoopCount));
 
         var pingPong = Timer(WrapMode.PingPong, 1f, 0.9);
         pingPong.Update(new DiscreteTime(0.2));
@@ -356,6 +358,8 @@ public unsafe class AnimationTests
         Assert.Equal((new DiscreteTime(0.1), 1), (pingPong.Time, pingPong.LoopCount));
         pingPong.Update(new DiscreteTime(0.3));
         Assert.Equal((new DiscreteTime(0.2), 2), (pingPong.Time, pingPong.LoopCount));
+        pingPong.JumpToTime(new DiscreteTime(1.5));
+        Assert.Equal((new DiscreteTime(0.5), 3), (pingPong.Time, pingPong.LoopCount));
 
         var clamp = Timer(WrapMode.ClampForever, 1f, 0.9);
         clamp.Update(new DiscreteTime(0.5));

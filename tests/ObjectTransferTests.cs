@@ -91,6 +91,21 @@ public class ObjectTransferTests
     }
 
     [Fact]
+    public void AReusedCollectionKeepsEveryItemAndANullClearsASlot()
+    {
+        var context = NewContext();
+        var source = new List<object> { "a", 1, new Plain { x = 2 } };
+        object rebuilt = null;
+        new CollectionTransfer<object>(typeof(List<object>), context).TransferFields(
+            SourceValue.FromReferenceTypeOrBoxedValue(source), TargetValue.FromObjectReference(ref rebuilt), context, reuseSourceInstance: true);
+        Assert.Equal(source, (List<object>)rebuilt);
+
+        var slot = new Plain();
+        TargetValue.FromObjectReference(ref slot).Set(null);
+        Assert.Null(slot);
+    }
+
+    [Fact]
     public void ArraysArePolymorphicThroughTheirElementType()
     {
         Action withTarget = () => { };

@@ -215,6 +215,8 @@ public unsafe class UguiTests
         Assert.Equal("plain{InitTextHierarchy}{InitRecruitColor}{Align=true}", TextEventTrigger.GetStringForClickCheckBox("plain", 0));
         Assert.Equal("{Align=false}{InitRecruitColor}{Text}{InitTextHierarchy}{/Text}{ScriptCheck}{InitTextHierarchy}{InitRecruitColor}{Align=true}",
             TextEventTrigger.GetStringForClickCheckBox("/$c{}{ScriptCheck}Raw=0abc/$c", 0));
+        Assert.Equal("{Align=false}{InitRecruitColor}{Text}{InitTextHierarchy}{/Text}/$c{A",
+            TextEventTrigger.GetStringForClickCheckBox("/$c{/$c{A}$c{ScriptCheck}tail", 0));
 
         var a = new TextTriggerBounds { type = TextTriggerBounds.LINK_TYPE, linkId = 5, minX = 1, maxX = 2 };
         var b = a;
@@ -291,6 +293,7 @@ public unsafe class UguiTests
         data.Add("a", "3");
         Assert.Equal("3", data.Get("a"));
         Assert.Equal(new[] { "a", "3", "b", "2" }, data.GetData());
+        Assert.Null(data.Get("3"));
 
         var owner = new GameObject("Owner").AddComponent<SelectableExternalTarget>();
         var target = new GameObject("Target").transform;
