@@ -148,8 +148,8 @@ namespace UnityEngine.Internal.Types
         }
         public static unsafe long GetSyncStateInt(long instance, long* args)
         {
-            // Returns a handle to whatever this list member returns. No argument slots are read.
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((UnityEngine.Networking.SyncList<System.Int32>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).__n6444e0aa272a36d38da71428());
+            // Returns GetGenericEnumerator wrapped in a handle. No argument slots are read.
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((UnityEngine.Networking.SyncList<System.Int32>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetGenericEnumerator());
         }
     }
 }

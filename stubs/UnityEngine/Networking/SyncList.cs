@@ -125,7 +125,6 @@ namespace UnityEngine.Networking
 
         public List<T>.Enumerator GetEnumerator() => m_Objects.GetEnumerator();
         public IEnumerator<T> GetGenericEnumerator() => m_Objects.GetEnumerator();
-        public IEnumerator<T> __n6444e0aa272a36d38da71428() => GetGenericEnumerator();
 
         IEnumerator<T> IEnumerable<T>.GetEnumerator() => GetGenericEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetGenericEnumerator();
