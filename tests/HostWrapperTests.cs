@@ -48,7 +48,7 @@ public unsafe class HostWrapperTests
     public void HostWrapsNativeObjectsThroughRegistryActivatorsAndFactories()
     {
         Assert.IsType<SyncListBoolChangedBridge>(FromRegistry(5931));
-        var list = ((__n0b3ddcca6940037450863792)FromRegistry(6006)).CreateInstanceAndInvokeDefaultConstructor(9, null);
+        var list = ((NativeInstanceFactory)FromRegistry(6006)).CreateInstanceAndInvokeDefaultConstructor(9, null);
         Assert.Equal((IntPtr)9, Assert.IsType<SyncListInt>(list).m_Ptr);
 
         var collider = Assert.IsType<BoxCollider>(new BoxColliderFactory().CreateInstance(7));
@@ -65,7 +65,7 @@ public unsafe class HostWrapperTests
     {
         Assert.Equal(IntPtr.Zero, NativeTypeRegistry.GetUnityType(42));
         Assert.Equal(IntPtr.Zero, NativeTypeRegistry.GetUnityType(6055));
-        var spare = (__n0b3ddcca6940037450863792)FromRegistry(5896);
+        var spare = (NativeInstanceFactory)FromRegistry(5896);
         Assert.Null(spare.CreateInstance(1));
         Assert.Null(spare.CreateInstanceAndInvokeDefaultConstructor(1, null));
     }
@@ -85,7 +85,7 @@ public unsafe class HostWrapperTests
         Assert.Equal("CrossFade", call.Name);
         Assert.Equal(new object[] { 123, 0.5f, 1, 0.25f }, call.Args);
 
-        long list = GCHandledObjects.ObjectToGCHandle(((__n0b3ddcca6940037450863792)FromRegistry(6006)).CreateInstance(1));
+        long list = GCHandledObjects.ObjectToGCHandle(((NativeInstanceFactory)FromRegistry(6006)).CreateInstance(1));
         args[0] = 5;
         Assert.Equal(-1, SyncListIntInterop.AddInt(list, args));
         Assert.Equal(1, Take(SyncListIntInterop.GetCountInt(list, args)));

@@ -2,7 +2,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Factory that builds DownloadHandlerTexture wrappers around an existing native object handle.
     /// </summary>
-    public sealed class DownloadHandlerTextureFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class DownloadHandlerTextureFactory : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint handle) {
             return new UnityEngine.Networking.DownloadHandlerTexture(handle);
         }

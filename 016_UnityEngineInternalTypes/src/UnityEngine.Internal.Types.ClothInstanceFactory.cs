@@ -3,7 +3,7 @@ namespace UnityEngine.Internal.Types {
     /// Builds managed Cloth objects around a native handle; both overrides pass the handle straight
     /// to the Cloth constructors.
     /// </summary>
-    public sealed class ClothInstanceFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ClothInstanceFactory : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.Cloth(argument0);
         }

@@ -3,7 +3,7 @@ namespace UnityEngine.Internal.Types {
     /// Both overrides ignore the handle and pointer arguments and return a default
     /// ClothSkinningCoefficient, boxed as object.
     /// </summary>
-    public sealed class ClothSkinningCoefficientFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ClothSkinningCoefficientFactory : UnityEngine.Internal.NativeInstanceFactory {
         public ClothSkinningCoefficientFactory() {
         }
         public override object CreateInstance(nuint argument0) {

@@ -3,7 +3,7 @@ namespace UnityEngine.Internal.Types {
     /// Returns a boxed default ClothSphereColliderPair from both overrides; the handle and pointer
     /// arguments are never read.
     /// </summary>
-    public sealed class ClothSphereColliderPairFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ClothSphereColliderPairFactory : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return default(UnityEngine.ClothSphereColliderPair);
         }

@@ -2,7 +2,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Declares only a constructor; all behaviour is inherited from the base class.
     /// </summary>
-    public sealed class DefaultConstructorFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class DefaultConstructorFactory : UnityEngine.Internal.NativeInstanceFactory {
         public DefaultConstructorFactory() {}
     }
 }

@@ -1,6 +1,6 @@
 namespace UnityEngine.Internal.Types
 {
-    public sealed class WindZoneInstanceFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class WindZoneInstanceFactory : UnityEngine.Internal.NativeInstanceFactory
     {
         public override object CreateInstance(nuint argument0)
         {
@@ -20,11 +20,11 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// Adds no creation logic and relies entirely on the base factory's behavior.
     /// </summary>
-    public sealed class NullInstanceFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class NullInstanceFactory : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class DefaultInstanceFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class DefaultInstanceFactory : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 }

@@ -10,19 +10,19 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// Declares no members, so all behaviour comes from the base activator.
     /// </summary>
-    public sealed class PlainTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class PlainTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class SimpleTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class SimpleTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class BasicTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class BasicTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class EmptyTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
@@ -30,7 +30,7 @@ namespace UnityEngine.Internal.Types
     /// Builds managed VideoClip objects for a native handle passed as a pointer-sized unsigned
     /// integer, so the handle keeps its full width on 32-bit and 64-bit targets.
     /// </summary>
-    public sealed class VideoClipActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class VideoClipActivator : UnityEngine.Internal.NativeInstanceFactory
     {
         public override unsafe object CreateInstance(nuint argument0)
         {
@@ -51,7 +51,7 @@ namespace UnityEngine.Internal.Types
     /// Same pattern as VideoClipActivator, for VideoPlayer; both overrides must stay in step with
     /// the matching VideoPlayer constructors.
     /// </summary>
-    public sealed class VideoPlayerActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class VideoPlayerActivator : UnityEngine.Internal.NativeInstanceFactory
     {
         public override unsafe object CreateInstance(nuint argument0)
         {
@@ -64,35 +64,35 @@ namespace UnityEngine.Internal.Types
         }
     }
 
-    public sealed class DefaultTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class DefaultTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class StandardTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class StandardTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class CoreTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class CoreTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class BaseTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class BaseTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class SealedTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class SealedTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class MinimalTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class MinimalTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class LightTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class LightTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 
-    public sealed class PrimaryTypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class PrimaryTypeActivator : UnityEngine.Internal.NativeInstanceFactory
     {
     }
 }

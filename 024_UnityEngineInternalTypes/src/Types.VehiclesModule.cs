@@ -4,7 +4,7 @@ using nuint = System.UIntPtr;
 using __GeneratedType = UnityEngine.WheelCollider;
 namespace UnityEngine.Internal.Types
 {
-    public sealed class WheelColliderActivator : __n0b3ddcca6940037450863792 {
+    public sealed class WheelColliderActivator : NativeInstanceFactory {
         public override object CreateInstance(nuint argument0)
         {
             return new __GeneratedType(argument0);
@@ -22,7 +22,7 @@ namespace UnityEngine.Internal.Types
     /// Wraps WheelHit, a value type; both methods ignore the handle and the pointer, so every
     /// result is a fresh default-valued record boxed as object.
     /// </summary>
-    public sealed class WheelHitActivator : __n0b3ddcca6940037450863792 {        
+    public sealed class WheelHitActivator : NativeInstanceFactory {        
         public override object CreateInstance(nuint argument0)
         {
             return new UnityEngine.WheelHit();
@@ -35,6 +35,6 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// Adds no overrides, so every call falls through to the base class behaviour.
     /// </summary>
-    public sealed class FallbackActivator : __n0b3ddcca6940037450863792 {
+    public sealed class FallbackActivator : NativeInstanceFactory {
     }
 }

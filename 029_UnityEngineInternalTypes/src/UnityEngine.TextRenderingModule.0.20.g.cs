@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices.WindowsRuntime;
 namespace UnityEngine.Internal.Types
 {
-    public sealed class UILineInfoActivator: UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class UILineInfoActivator: UnityEngine.Internal.NativeInstanceFactory
     {
         public UILineInfoActivator(){}
         public override System.Object CreateInstance(nuint argument0)

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices.WindowsRuntime;
 namespace UnityEngine.Internal.Types
 {
-    public sealed class GenericStubActivator: UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class GenericStubActivator: UnityEngine.Internal.NativeInstanceFactory
     {
         public GenericStubActivator(){}
     }

@@ -8,7 +8,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the Animation enumerator from the native handle.
     /// </summary>
-    public sealed class AnimationEnumeratorActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimationEnumeratorActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.Animation.Enumerator(argument0);
         }
@@ -23,7 +23,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the managed Animation component that wraps the given native handle.
     /// </summary>
-    public sealed class AnimationActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimationActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.Animation(argument0);
         }
@@ -37,11 +37,11 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// These declare only an empty constructor and add no factory overrides.
     /// </summary>
-    public sealed class ParameterlessActivator01 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator01 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator01() {
         }
     }
-    public sealed class ParameterlessActivator02 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator02 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator02() {
         }
     }

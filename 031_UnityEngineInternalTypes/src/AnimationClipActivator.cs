@@ -2,7 +2,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the managed AnimationClip that wraps the given native handle.
     /// </summary>
-    public sealed class AnimationClipActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimationClipActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.AnimationClip(argument0);
         }

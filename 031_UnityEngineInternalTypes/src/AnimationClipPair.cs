@@ -2,7 +2,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the managed AnimationClipPair that wraps the given native handle.
     /// </summary>
-    public sealed class AnimationClipPairActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimationClipPairActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.AnimationClipPair(argument0);
         }
@@ -17,19 +17,19 @@ namespace UnityEngine.Internal.Types {
     /// These activators declare only an empty constructor and override neither factory method, so
     /// the base class alone decides what they create.
     /// </summary>
-    public sealed class ParameterlessActivator03 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator03 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator03() {
         }
     }
-    public sealed class ParameterlessActivator04 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator04 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator04() {
         }
     }
-    public sealed class ParameterlessActivator05 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator05 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator05() {
         }
     }
-    public sealed class ParameterlessActivator06 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator06 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator06() {
         }
     }

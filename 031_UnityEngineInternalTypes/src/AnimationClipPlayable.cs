@@ -8,7 +8,7 @@ namespace UnityEngine.Internal.Types {
     /// The playable is returned as a boxed default struct. It is not bound to the native handle, so
     /// it carries none of that handle's state.
     /// </summary>
-    public sealed class AnimationClipPlayableFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimationClipPlayableFactory : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return (object)default(UnityEngine.Animations.AnimationClipPlayable);
         }
@@ -22,7 +22,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// This declares only an empty constructor.
     /// </summary>
-    public sealed class ParameterlessActivator59 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator59 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator59() {
         }
     }

@@ -8,7 +8,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// The layer mixer playable is returned as a boxed default struct; argument0 is not used.
     /// </summary>
-    public sealed class AnimationLayerMixerPlayableFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimationLayerMixerPlayableFactory : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return (object)default(UnityEngine.Animations.AnimationLayerMixerPlayable);
         }
@@ -22,7 +22,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// This declares only an empty constructor.
     /// </summary>
-    public sealed class ParameterlessActivator60 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator60 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator60() {
         }
     }

@@ -8,7 +8,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// The mixer playable is returned as a boxed default struct, with no link to the native handle.
     /// </summary>
-    public sealed class AnimationMixerPlayableFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimationMixerPlayableFactory : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return (object)default(UnityEngine.Animations.AnimationMixerPlayable);
         }
@@ -22,7 +22,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// This declares only an empty constructor.
     /// </summary>
-    public sealed class ParameterlessActivator61 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator61 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator61() {
         }
     }

@@ -8,7 +8,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// The offset playable is returned as a boxed default struct; the handle is not read.
     /// </summary>
-    public sealed class AnimationOffsetPlayableFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimationOffsetPlayableFactory : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return (object)default(UnityEngine.Animations.AnimationOffsetPlayable);
         }
@@ -22,11 +22,11 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// These declare only an empty constructor and override neither factory method.
     /// </summary>
-    public sealed class ParameterlessActivator62 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator62 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator62() {
         }
     }
-    public sealed class ParameterlessActivator63 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator63 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator63() {
         }
     }

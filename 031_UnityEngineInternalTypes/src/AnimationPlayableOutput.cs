@@ -8,7 +8,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// The playable output is returned as a boxed default struct, not tied to the native handle.
     /// </summary>
-    public sealed class AnimationPlayableOutputFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimationPlayableOutputFactory : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return (object)default(UnityEngine.Animations.AnimationPlayableOutput);
         }
@@ -22,7 +22,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// This declares only an empty constructor.
     /// </summary>
-    public sealed class ParameterlessActivator64 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator64 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator64() {
         }
     }

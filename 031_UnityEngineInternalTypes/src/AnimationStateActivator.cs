@@ -7,7 +7,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the managed AnimationState that wraps the given native handle.
     /// </summary>
-    public sealed class AnimationStateActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimationStateActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.AnimationState(argument0);
         }

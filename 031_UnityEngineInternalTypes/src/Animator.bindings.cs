@@ -2,7 +2,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the managed Animator that wraps the given native handle.
     /// </summary>
-    public sealed class AnimatorActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimatorActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.Animator(argument0);
         }

@@ -3,7 +3,7 @@ namespace UnityEngine.Internal.Types {
     /// AnimatorClipInfo is returned as a boxed default value. The handle is never read, so every
     /// call yields an independent zeroed box.
     /// </summary>
-    public sealed class AnimatorClipInfoFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimatorClipInfoFactory : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return (object)default(UnityEngine.AnimatorClipInfo);
         }
@@ -17,7 +17,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// This declares only an empty constructor and relies entirely on the base class.
     /// </summary>
-    public sealed class ParameterlessActivator12 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator12 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator12() {
         }
     }

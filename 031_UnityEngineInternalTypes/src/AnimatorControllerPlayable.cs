@@ -8,7 +8,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// The controller playable is returned as a boxed default struct; argument0 is not used.
     /// </summary>
-    public sealed class AnimatorControllerPlayableFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimatorControllerPlayableFactory : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return (object)default(UnityEngine.Animations.AnimatorControllerPlayable);
         }
@@ -22,7 +22,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// This declares only an empty constructor.
     /// </summary>
-    public sealed class ParameterlessActivator65 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator65 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator65() {
         }
     }

@@ -7,7 +7,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the AnimatorOverrideController that wraps the given native handle.
     /// </summary>
-    public sealed class AnimatorOverrideControllerActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimatorOverrideControllerActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.AnimatorOverrideController(argument0);
         }
@@ -21,11 +21,11 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// These declare only an empty constructor and add no factory overrides.
     /// </summary>
-    public sealed class ParameterlessActivator18 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator18 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator18() {
         }
     }
-    public sealed class ParameterlessActivator19 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator19 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator19() {
         }
     }

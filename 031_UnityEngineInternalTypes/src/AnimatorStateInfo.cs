@@ -2,7 +2,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// AnimatorStateInfo is returned as a boxed default value and the handle is never read.
     /// </summary>
-    public sealed class AnimatorStateInfoFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimatorStateInfoFactory : UnityEngine.Internal.NativeInstanceFactory {
         public AnimatorStateInfoFactory() {
         }
         public override object CreateInstance(nuint argument0) {
@@ -15,7 +15,7 @@ namespace UnityEngine.Internal.Types {
             return (object)default(UnityEngine.AnimatorStateInfo);
         }
     }
-    public sealed class ParameterlessActivator20 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator20 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator20() {
         }
     }

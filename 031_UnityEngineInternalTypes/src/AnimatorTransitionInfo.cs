@@ -3,7 +3,7 @@ namespace UnityEngine.Internal.Types {
     /// AnimatorTransitionInfo is returned as a boxed default value. Neither overload reads its
     /// arguments, so a zero handle gives the same result as any other.
     /// </summary>
-    public sealed class AnimatorTransitionInfoFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimatorTransitionInfoFactory : UnityEngine.Internal.NativeInstanceFactory {
         public AnimatorTransitionInfoFactory() {
         }
         public override object CreateInstance(nuint argument0) {
@@ -19,11 +19,11 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// These declare only an empty constructor.
     /// </summary>
-    public sealed class ParameterlessActivator21 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator21 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator21() {
         }
     }
-    public sealed class ParameterlessActivator22 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator22 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator22() {
         }
     }

@@ -8,7 +8,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the AnimatorUtility that wraps the given native handle.
     /// </summary>
-    public sealed class AnimatorUtilityActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AnimatorUtilityActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.AnimatorUtility(argument0);
         }
@@ -22,11 +22,11 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// These declare only an empty constructor and inherit all factory behaviour.
     /// </summary>
-    public sealed class ParameterlessActivator23 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator23 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator23() {
         }
     }
-    public sealed class ParameterlessActivator24 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator24 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator24() {
         }
     }

@@ -6,7 +6,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the managed Avatar that wraps the given native handle.
     /// </summary>
-    public sealed class AvatarActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AvatarActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.Avatar(argument0);
         }

@@ -6,7 +6,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the AvatarBuilder that wraps the given native handle.
     /// </summary>
-    public sealed class AvatarBuilderActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AvatarBuilderActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.AvatarBuilder(argument0);
         }
@@ -20,19 +20,19 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// These four classes declare only an empty constructor and override no factory method.
     /// </summary>
-    public sealed class ParameterlessActivator25 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator25 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator25() {
         }
     }
-    public sealed class ParameterlessActivator26 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator26 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator26() {
         }
     }
-    public sealed class ParameterlessActivator27 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator27 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator27() {
         }
     }
-    public sealed class ParameterlessActivator28 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator28 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator28() {
         }
     }

@@ -6,11 +6,11 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// These declare only an empty constructor and inherit all factory behaviour.
     /// </summary>
-    public sealed class ParameterlessActivator46 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator46 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator46() {
         }
     }
-    public sealed class ParameterlessActivator47 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator47 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator47() {
         }
     }

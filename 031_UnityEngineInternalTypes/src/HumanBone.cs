@@ -8,7 +8,7 @@ namespace UnityEngine.Internal.Types {
     /// HumanBone is returned as a boxed default value. The handle is ignored, so each call gives a
     /// fresh zeroed box.
     /// </summary>
-    public sealed class HumanBoneFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class HumanBoneFactory : UnityEngine.Internal.NativeInstanceFactory {
         public HumanBoneFactory() {
         }
         public override object CreateInstance(nuint argument0) {
@@ -25,7 +25,7 @@ namespace UnityEngine.Internal.Types {
     /// HumanDescription is returned as a boxed default value in the same way; no native data is
     /// copied into it.
     /// </summary>
-    public sealed class HumanDescriptionFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class HumanDescriptionFactory : UnityEngine.Internal.NativeInstanceFactory {
         public HumanDescriptionFactory() {
         }
         public override object CreateInstance(nuint argument0) {
@@ -41,7 +41,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// HumanLimit is returned as a boxed default value and the handle is not used.
     /// </summary>
-    public sealed class HumanLimitFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class HumanLimitFactory : UnityEngine.Internal.NativeInstanceFactory {
         public HumanLimitFactory() {
         }
         public override object CreateInstance(nuint argument0) {
@@ -57,7 +57,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// This declares only an empty constructor.
     /// </summary>
-    public sealed class ParameterlessActivator45 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator45 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator45() {
         }
     }

@@ -9,7 +9,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// HumanPose is returned as a boxed default value and the handle is never read.
     /// </summary>
-    public sealed class HumanPoseFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class HumanPoseFactory : UnityEngine.Internal.NativeInstanceFactory {
         public HumanPoseFactory() {
         }
         public override object CreateInstance(nuint argument0) {

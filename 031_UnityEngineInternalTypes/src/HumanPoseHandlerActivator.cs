@@ -5,7 +5,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the HumanPoseHandler from the native handle.
     /// </summary>
-    public sealed class HumanPoseHandlerActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class HumanPoseHandlerActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.HumanPoseHandler(argument0);
         }

@@ -6,7 +6,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the HumanTrait that wraps the given native handle.
     /// </summary>
-    public sealed class HumanTraitActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class HumanTraitActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.HumanTrait(argument0);
         }
@@ -20,11 +20,11 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// These declare only an empty constructor and add no factory overrides.
     /// </summary>
-    public sealed class ParameterlessActivator48 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator48 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator48() {
         }
     }
-    public sealed class ParameterlessActivator49 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator49 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator49() {
         }
     }

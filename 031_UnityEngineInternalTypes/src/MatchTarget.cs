@@ -6,7 +6,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// MatchTargetWeightMask is returned as a boxed default value; the handle plays no part.
     /// </summary>
-    public sealed class MatchTargetWeightMaskFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class MatchTargetWeightMaskFactory : UnityEngine.Internal.NativeInstanceFactory {
         public MatchTargetWeightMaskFactory() {
         }
         public override object CreateInstance(nuint argument0) {
@@ -22,7 +22,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// This declares only an empty constructor.
     /// </summary>
-    public sealed class ParameterlessActivator50 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator50 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator50() {
         }
     }

@@ -7,7 +7,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the managed Motion that wraps the given native handle.
     /// </summary>
-    public sealed class MotionActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class MotionActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.Motion(argument0);
         }
@@ -22,19 +22,19 @@ namespace UnityEngine.Internal.Types {
     /// These four classes declare only an empty constructor and override neither factory method,
     /// leaving creation to the base class.
     /// </summary>
-    public sealed class ParameterlessActivator51 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator51 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator51() {
         }
     }
-    public sealed class ParameterlessActivator52 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator52 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator52() {
         }
     }
-    public sealed class ParameterlessActivator53 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator53 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator53() {
         }
     }
-    public sealed class ParameterlessActivator54 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator54 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator54() {
         }
     }

@@ -2,7 +2,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Builds the RuntimeAnimatorController that wraps the given native handle.
     /// </summary>
-    public sealed class RuntimeAnimatorControllerActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class RuntimeAnimatorControllerActivator : UnityEngine.Internal.NativeInstanceFactory {
         public override object CreateInstance(nuint argument0) {
             return new UnityEngine.RuntimeAnimatorController(argument0);
         }
@@ -16,7 +16,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// This declares only an empty constructor.
     /// </summary>
-    public sealed class ParameterlessActivator55 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator55 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator55() {
         }
     }

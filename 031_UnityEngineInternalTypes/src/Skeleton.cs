@@ -9,7 +9,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// SkeletonBone is returned as a boxed default value; the handle is not read.
     /// </summary>
-    public sealed class SkeletonBoneFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class SkeletonBoneFactory : UnityEngine.Internal.NativeInstanceFactory {
         public SkeletonBoneFactory() {
         }
         public override object CreateInstance(nuint argument0) {
@@ -25,15 +25,15 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// These declare only an empty constructor and inherit all factory behaviour.
     /// </summary>
-    public sealed class ParameterlessActivator56 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator56 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator56() {
         }
     }
-    public sealed class ParameterlessActivator57 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator57 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator57() {
         }
     }
-    public sealed class ParameterlessActivator58 : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ParameterlessActivator58 : UnityEngine.Internal.NativeInstanceFactory {
         public ParameterlessActivator58() {
         }
     }

@@ -3,7 +3,7 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// Each method returns a new managed handler wrapping the native handle in argument0.
     /// </summary>
-    public sealed class DownloadHandlerAudioClipFactory : global::UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class DownloadHandlerAudioClipFactory : global::UnityEngine.Internal.NativeInstanceFactory
     {
         public override object CreateInstance(nuint argument0) { return new global::UnityEngine.Networking.DownloadHandlerAudioClip(argument0); }
         
@@ -14,7 +14,7 @@ namespace UnityEngine.Internal.Types
         public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) { return new global::UnityEngine.Networking.DownloadHandlerAudioClip(argument0); }
     }
     
-    public sealed class DownloadHandlerMovieTextureFactory : global::UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class DownloadHandlerMovieTextureFactory : global::UnityEngine.Internal.NativeInstanceFactory
     {
         public override object CreateInstance(nuint argument0) { return new global::UnityEngine.Networking.DownloadHandlerMovieTexture(argument0); }
         

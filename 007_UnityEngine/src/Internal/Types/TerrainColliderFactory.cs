@@ -4,7 +4,7 @@ namespace UnityEngine.Internal.Types
     /// Factory that wraps an existing native terrain collider handle in a managed TerrainCollider
     /// object.
     /// </summary>
-    public sealed class TerrainColliderFactory : __n0b3ddcca6940037450863792
+    public sealed class TerrainColliderFactory : NativeInstanceFactory
     {
         public override object CreateInstance(nuint nativeHandle) => new TerrainCollider(nativeHandle);
         /// <summary>

@@ -2,7 +2,7 @@ namespace UnityEngine.Internal.Types {
 	/// <summary>
 	/// Maps a native handle to a new DetailPrototype wrapper.
 	/// </summary>
-	public sealed class DetailPrototypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+	public sealed class DetailPrototypeActivator : UnityEngine.Internal.NativeInstanceFactory {
 		public override object CreateInstance(nuint argument0) {
 			return new UnityEngine.DetailPrototype(argument0);
 		}

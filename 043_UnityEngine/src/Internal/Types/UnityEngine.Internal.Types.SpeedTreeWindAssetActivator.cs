@@ -2,7 +2,7 @@ namespace UnityEngine.Internal.Types {
 	/// <summary>
 	/// Maps a native handle to a new SpeedTreeWindAsset wrapper.
 	/// </summary>
-	public sealed class SpeedTreeWindAssetActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+	public sealed class SpeedTreeWindAssetActivator : UnityEngine.Internal.NativeInstanceFactory {
 		public SpeedTreeWindAssetActivator() {}
 		public override object CreateInstance(nuint argument0) {
 			return new UnityEngine.SpeedTreeWindAsset(argument0);

@@ -1,5 +1,5 @@
 namespace UnityEngine.Internal.Types {
-	public sealed class TreeInstanceActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+	public sealed class TreeInstanceActivator : UnityEngine.Internal.NativeInstanceFactory {
 		public TreeInstanceActivator() {}
 		/// <summary>
 		/// Both arguments are ignored, so every call yields a default TreeInstance.

@@ -2,7 +2,7 @@ namespace UnityEngine.Internal.Types {
 	/// <summary>
 	/// Maps a native handle to a new TreePrototype wrapper.
 	/// </summary>
-	public sealed class TreePrototypeActivator : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+	public sealed class TreePrototypeActivator : UnityEngine.Internal.NativeInstanceFactory {
 		public override object CreateInstance(nuint argument0) {
 			return new UnityEngine.TreePrototype(argument0);
 		}

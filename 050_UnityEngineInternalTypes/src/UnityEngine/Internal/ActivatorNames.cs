@@ -1,21 +1,21 @@
 namespace UnityEngine.Internal
 {
     // The other names the modules' generated code gives the factory and activator root.
-    public abstract class ObjectActivator : __n0b3ddcca6940037450863792 { }
-    public abstract class NativeTypeBase : __n0b3ddcca6940037450863792 { }
-    public abstract class RuntimeTypeBase : __n0b3ddcca6940037450863792 { }
-    public abstract class InstanceFactory : __n0b3ddcca6940037450863792 { }
-    public abstract class InstanceFactoryBase : __n0b3ddcca6940037450863792 { }
-    public abstract class TypeInstanceFactory : __n0b3ddcca6940037450863792 { }
-    public abstract class RuntimeTypeInfo : __n0b3ddcca6940037450863792 { }
-    public abstract class RuntimeObjectFactory : __n0b3ddcca6940037450863792 { }
-    public abstract class RuntimeTypeFactoryBase : __n0b3ddcca6940037450863792 { }
-    public abstract class ObjectFactoryBase : __n0b3ddcca6940037450863792 { }
-    public abstract class ObjectFactory : __n0b3ddcca6940037450863792 { }
-    public abstract class InteropObjectBase : __n0b3ddcca6940037450863792
+    public abstract class ObjectActivator : NativeInstanceFactory { }
+    public abstract class NativeTypeBase : NativeInstanceFactory { }
+    public abstract class RuntimeTypeBase : NativeInstanceFactory { }
+    public abstract class InstanceFactory : NativeInstanceFactory { }
+    public abstract class InstanceFactoryBase : NativeInstanceFactory { }
+    public abstract class TypeInstanceFactory : NativeInstanceFactory { }
+    public abstract class RuntimeTypeInfo : NativeInstanceFactory { }
+    public abstract class RuntimeObjectFactory : NativeInstanceFactory { }
+    public abstract class RuntimeTypeFactoryBase : NativeInstanceFactory { }
+    public abstract class ObjectFactoryBase : NativeInstanceFactory { }
+    public abstract class ObjectFactory : NativeInstanceFactory { }
+    public abstract class InteropObjectBase : NativeInstanceFactory
     {
         // How the host is to instantiate the type this binding stands for.
         protected int instantiationFlags;
     }
-    public abstract class __RuntimeMethodHelper : __n0b3ddcca6940037450863792 { }
+    public abstract class __RuntimeMethodHelper : NativeInstanceFactory { }
 }

@@ -1,11 +1,11 @@
-using __n0b3ddcca6940037450863792 = UnityEngine.Internal.__n0b3ddcca6940037450863792;
+using NativeInstanceFactory = UnityEngine.Internal.NativeInstanceFactory;
 
 namespace UnityEngine.Internal.Types {
     /// <summary>
     /// Each call wraps the handle in argument0 in a new BoxCollider, so two calls with the same
     /// handle give two separate wrapper objects.
     /// </summary>
-    public sealed class BoxColliderFactory : __n0b3ddcca6940037450863792 {
+    public sealed class BoxColliderFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.BoxCollider(argument0);
         }
@@ -18,7 +18,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class CapsuleColliderFactory : __n0b3ddcca6940037450863792 {
+    public sealed class CapsuleColliderFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.CapsuleCollider(argument0);
         }
@@ -31,9 +31,9 @@ namespace UnityEngine.Internal.Types {
     /// This type overrides nothing, so every creation call falls through to the base class as it
     /// stands.
     /// </summary>
-    public sealed class PlainTypeFactory01 : __n0b3ddcca6940037450863792 {}
+    public sealed class PlainTypeFactory01 : NativeInstanceFactory {}
 
-    public sealed class CharacterControllerFactory : __n0b3ddcca6940037450863792 {
+    public sealed class CharacterControllerFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.CharacterController(argument0);
         }
@@ -42,7 +42,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class CharacterJointFactory : __n0b3ddcca6940037450863792 {
+    public sealed class CharacterJointFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.CharacterJoint(argument0);
         }
@@ -55,7 +55,7 @@ namespace UnityEngine.Internal.Types {
     /// This builds the base Collider type itself and not a subclass. The handle's real shape
     /// decides which factory the caller should pick.
     /// </summary>
-    public sealed class ColliderFactory : __n0b3ddcca6940037450863792 {
+    public sealed class ColliderFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.Collider(argument0);
         }
@@ -64,13 +64,13 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory02 : __n0b3ddcca6940037450863792 {}
+    public sealed class PlainTypeFactory02 : NativeInstanceFactory {}
 
     /// <summary>
     /// This takes the same handle-based path as the component wrappers, even though Collision is
     /// data about a contact and not a component.
     /// </summary>
-    public sealed class CollisionFactory : __n0b3ddcca6940037450863792 {
+    public sealed class CollisionFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.Collision(argument0);
         }
@@ -79,15 +79,15 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory03 : __n0b3ddcca6940037450863792 {}
+    public sealed class PlainTypeFactory03 : NativeInstanceFactory {}
 
-    public sealed class PlainTypeFactory04 : __n0b3ddcca6940037450863792 {}
+    public sealed class PlainTypeFactory04 : NativeInstanceFactory {}
 
-    public sealed class PlainTypeFactory05 : __n0b3ddcca6940037450863792 {}
+    public sealed class PlainTypeFactory05 : NativeInstanceFactory {}
 
-    public sealed class PlainTypeFactory06 : __n0b3ddcca6940037450863792 {}
+    public sealed class PlainTypeFactory06 : NativeInstanceFactory {}
 
-    public sealed class ConfigurableJointFactory : __n0b3ddcca6940037450863792 {
+    public sealed class ConfigurableJointFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.ConfigurableJoint(argument0);
         }
@@ -96,11 +96,11 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory07 : __n0b3ddcca6940037450863792 {}
+    public sealed class PlainTypeFactory07 : NativeInstanceFactory {}
 
-    public sealed class PlainTypeFactory08 : __n0b3ddcca6940037450863792 {}
+    public sealed class PlainTypeFactory08 : NativeInstanceFactory {}
 
-    public sealed class ConstantForceFactory : __n0b3ddcca6940037450863792 {
+    public sealed class ConstantForceFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.ConstantForce(argument0);
         }
@@ -113,7 +113,7 @@ namespace UnityEngine.Internal.Types {
     /// ContactPoint is built from nothing. Both overrides ignore the handle and the pointer and
     /// return a boxed default value.
     /// </summary>
-    public sealed class ContactPointFactory : __n0b3ddcca6940037450863792 {
+    public sealed class ContactPointFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.ContactPoint();
         }
@@ -126,13 +126,13 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory09 : __n0b3ddcca6940037450863792 {}
+    public sealed class PlainTypeFactory09 : NativeInstanceFactory {}
 
     /// <summary>
     /// The hit wrapper takes the handle in argument0 as is. Zero or a stale handle is passed on
     /// unchecked.
     /// </summary>
-    public sealed class ControllerColliderHitFactory : __n0b3ddcca6940037450863792 {
+    public sealed class ControllerColliderHitFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.ControllerColliderHit(argument0);
         }

@@ -1,11 +1,11 @@
-using __n0b3ddcca6940037450863792 = UnityEngine.Internal.__n0b3ddcca6940037450863792;
+using NativeInstanceFactory = UnityEngine.Internal.NativeInstanceFactory;
 
 namespace UnityEngine.Internal.Types {
     /// <summary>
     /// The public parameterless constructor lets this factory be created without arguments. Both
     /// overrides pass the native handle straight to the FixedJoint wrapper.
     /// </summary>
-    public sealed class FixedJointFactory : __n0b3ddcca6940037450863792 {
+    public sealed class FixedJointFactory : NativeInstanceFactory {
         public FixedJointFactory() {}
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.FixedJoint(argument0);
@@ -23,15 +23,15 @@ namespace UnityEngine.Internal.Types {
     /// This type adds only an empty constructor and overrides nothing, so all creation behaviour
     /// comes from the base class.
     /// </summary>
-    public sealed class PlainTypeFactory10 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory10 : NativeInstanceFactory {
         public PlainTypeFactory10() {}
     }
 
-    public sealed class PlainTypeFactory11 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory11 : NativeInstanceFactory {
         public PlainTypeFactory11() {}
     }
 
-    public sealed class HingeJointFactory : __n0b3ddcca6940037450863792 {
+    public sealed class HingeJointFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.HingeJoint(argument0);
         }
@@ -44,7 +44,7 @@ namespace UnityEngine.Internal.Types {
     /// This creates the base Joint type. Callers that need a concrete joint must use
     /// HingeJointFactory, FixedJointFactory and the others.
     /// </summary>
-    public sealed class JointFactory : __n0b3ddcca6940037450863792 {
+    public sealed class JointFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.Joint(argument0);
         }
@@ -57,7 +57,7 @@ namespace UnityEngine.Internal.Types {
     /// JointDrive is a value type, so nothing native is wrapped. Each call boxes a fresh default,
     /// and changing one result never affects another.
     /// </summary>
-    public sealed class JointDriveFactory : __n0b3ddcca6940037450863792 {
+    public sealed class JointDriveFactory : NativeInstanceFactory {
         public JointDriveFactory() {}
         /// <summary>
         /// argument0 is ignored. The same all-default JointDrive comes back for any handle,
@@ -75,22 +75,22 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory12 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory12 : NativeInstanceFactory {
         public PlainTypeFactory12() {}
     }
 
-    public sealed class PlainTypeFactory13 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory13 : NativeInstanceFactory {
         public PlainTypeFactory13() {}
     }
 
-    public sealed class PlainTypeFactory14 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory14 : NativeInstanceFactory {
         public PlainTypeFactory14() {}
     }
 
     /// <summary>
     /// This works like JointDriveFactory: a boxed default JointLimits with both arguments ignored.
     /// </summary>
-    public sealed class JointLimitsFactory : __n0b3ddcca6940037450863792 {
+    public sealed class JointLimitsFactory : NativeInstanceFactory {
         public JointLimitsFactory() {}
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.JointLimits();
@@ -100,14 +100,14 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory15 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory15 : NativeInstanceFactory {
         public PlainTypeFactory15() {}
     }
 
     /// <summary>
     /// Both methods return a boxed default JointMotor and neither uses the handle.
     /// </summary>
-    public sealed class JointMotorFactory : __n0b3ddcca6940037450863792 {
+    public sealed class JointMotorFactory : NativeInstanceFactory {
         public JointMotorFactory() {}
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.JointMotor();
@@ -117,22 +117,22 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory16 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory16 : NativeInstanceFactory {
         public PlainTypeFactory16() {}
     }
 
-    public sealed class PlainTypeFactory17 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory17 : NativeInstanceFactory {
         public PlainTypeFactory17() {}
     }
 
-    public sealed class PlainTypeFactory18 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory18 : NativeInstanceFactory {
         public PlainTypeFactory18() {}
     }
 
     /// <summary>
     /// Both methods return a boxed default JointSpring whatever arguments are passed.
     /// </summary>
-    public sealed class JointSpringFactory : __n0b3ddcca6940037450863792 {
+    public sealed class JointSpringFactory : NativeInstanceFactory {
         public JointSpringFactory() {}
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.JointSpring();
@@ -142,11 +142,11 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory19 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory19 : NativeInstanceFactory {
         public PlainTypeFactory19() {}
     }
 
-    public sealed class MeshColliderFactory : __n0b3ddcca6940037450863792 {
+    public sealed class MeshColliderFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.MeshCollider(argument0);
         }
@@ -158,7 +158,7 @@ namespace UnityEngine.Internal.Types {
     /// <summary>
     /// PhysicMaterial is wrapped from its native handle, just like the components above.
     /// </summary>
-    public sealed class PhysicMaterialFactory : __n0b3ddcca6940037450863792 {
+    public sealed class PhysicMaterialFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.PhysicMaterial(argument0);
         }
@@ -167,11 +167,11 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory20 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory20 : NativeInstanceFactory {
         public PlainTypeFactory20() {}
     }
 
-    public sealed class PlainTypeFactory21 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory21 : NativeInstanceFactory {
         public PlainTypeFactory21() {}
     }
 
@@ -179,7 +179,7 @@ namespace UnityEngine.Internal.Types {
     /// This wraps a handle in a Physics instance, so the handle path is used here as for any other
     /// wrapped type.
     /// </summary>
-    public sealed class PhysicsFactory : __n0b3ddcca6940037450863792 {
+    public sealed class PhysicsFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.Physics(argument0);
         }
@@ -188,11 +188,11 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory22 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory22 : NativeInstanceFactory {
         public PlainTypeFactory22() {}
     }
 
-    public sealed class PlainTypeFactory23 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory23 : NativeInstanceFactory {
         public PlainTypeFactory23() {}
     }
 
@@ -200,7 +200,7 @@ namespace UnityEngine.Internal.Types {
     /// RaycastHit is a value type, so both overrides return a boxed default and ignore the handle
     /// and pointer.
     /// </summary>
-    public sealed class RaycastHitFactory : __n0b3ddcca6940037450863792 {
+    public sealed class RaycastHitFactory : NativeInstanceFactory {
         public RaycastHitFactory() {}
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.RaycastHit();

@@ -1,10 +1,10 @@
-using __n0b3ddcca6940037450863792 = UnityEngine.Internal.__n0b3ddcca6940037450863792;
+using NativeInstanceFactory = UnityEngine.Internal.NativeInstanceFactory;
 
 namespace UnityEngine.Internal.Types {
     /// <summary>
     /// This type adds only an empty constructor, so creation is left entirely to the base class.
     /// </summary>
-    public sealed class PlainTypeFactory24 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory24 : NativeInstanceFactory {
         public PlainTypeFactory24() {}
     }
 
@@ -12,7 +12,7 @@ namespace UnityEngine.Internal.Types {
     /// The handle in argument0 goes to the Rigidbody wrapper unchecked. A new wrapper is made on
     /// every call.
     /// </summary>
-    public sealed class RigidbodyFactory : __n0b3ddcca6940037450863792 {
+    public sealed class RigidbodyFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.Rigidbody(argument0);
         }
@@ -25,27 +25,27 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory25 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory25 : NativeInstanceFactory {
         public PlainTypeFactory25() {}
     }
 
-    public sealed class PlainTypeFactory26 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory26 : NativeInstanceFactory {
         public PlainTypeFactory26() {}
     }
 
-    public sealed class PlainTypeFactory27 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory27 : NativeInstanceFactory {
         public PlainTypeFactory27() {}
     }
 
-    public sealed class PlainTypeFactory28 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory28 : NativeInstanceFactory {
         public PlainTypeFactory28() {}
     }
 
-    public sealed class PlainTypeFactory29 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory29 : NativeInstanceFactory {
         public PlainTypeFactory29() {}
     }
 
-    public sealed class PlainTypeFactory30 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory30 : NativeInstanceFactory {
         public PlainTypeFactory30() {}
     }
 
@@ -53,7 +53,7 @@ namespace UnityEngine.Internal.Types {
     /// SoftJointLimit is a value type. Both overrides ignore their arguments and return a boxed
     /// default, so a zero handle or null pointer is fine here.
     /// </summary>
-    public sealed class SoftJointLimitFactory : __n0b3ddcca6940037450863792 {
+    public sealed class SoftJointLimitFactory : NativeInstanceFactory {
         public SoftJointLimitFactory() {}
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.SoftJointLimit();
@@ -67,7 +67,7 @@ namespace UnityEngine.Internal.Types {
     /// This works like SoftJointLimitFactory: a fresh boxed default on every call, with no native
     /// state read.
     /// </summary>
-    public sealed class SoftJointLimitSpringFactory : __n0b3ddcca6940037450863792 {
+    public sealed class SoftJointLimitSpringFactory : NativeInstanceFactory {
         public SoftJointLimitSpringFactory() {}
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.SoftJointLimitSpring();
@@ -77,11 +77,11 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory31 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory31 : NativeInstanceFactory {
         public PlainTypeFactory31() {}
     }
 
-    public sealed class PlainTypeFactory32 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory32 : NativeInstanceFactory {
         public PlainTypeFactory32() {}
     }
 
@@ -89,7 +89,7 @@ namespace UnityEngine.Internal.Types {
     /// The handle is passed to the SphereCollider wrapper as is. These handle-based factories
     /// define no public constructor, unlike the value-type ones.
     /// </summary>
-    public sealed class SphereColliderFactory : __n0b3ddcca6940037450863792 {
+    public sealed class SphereColliderFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.SphereCollider(argument0);
         }
@@ -98,7 +98,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class SpringJointFactory : __n0b3ddcca6940037450863792 {
+    public sealed class SpringJointFactory : NativeInstanceFactory {
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.SpringJoint(argument0);
         }
@@ -111,7 +111,7 @@ namespace UnityEngine.Internal.Types {
     /// WheelFrictionCurve is returned as a boxed default with all fields at zero. Neither the
     /// handle nor the pointer is used.
     /// </summary>
-    public sealed class WheelFrictionCurveFactory : __n0b3ddcca6940037450863792 {
+    public sealed class WheelFrictionCurveFactory : NativeInstanceFactory {
         public WheelFrictionCurveFactory() {}
         public override global::System.Object CreateInstance(nuint argument0) {
             return new global::UnityEngine.WheelFrictionCurve();
@@ -121,7 +121,7 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class PlainTypeFactory33 : __n0b3ddcca6940037450863792 {
+    public sealed class PlainTypeFactory33 : NativeInstanceFactory {
         public PlainTypeFactory33() {}
     }
 }

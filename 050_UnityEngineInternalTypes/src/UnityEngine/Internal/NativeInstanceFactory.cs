@@ -4,7 +4,7 @@ namespace UnityEngine.Internal
     /// The root of every factory and activator the host asks for: it wraps a native object handle
     /// in a new managed object. A subclass that overrides nothing builds no object and returns null.
     /// </summary>
-    public abstract class __n0b3ddcca6940037450863792
+    public abstract class NativeInstanceFactory
     {
         public virtual object CreateInstance(nuint handle)
         {
