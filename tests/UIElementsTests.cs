@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Engine.Tests;
 
-/// <summary>The managed UI Toolkit logic of part 052: UXML attributes, the observable list, structured data, binding paths.</summary>
+/// <summary>The managed UI Toolkit logic: UXML attributes, the observable list, structured data, binding paths.</summary>
 public class UIElementsTests
 {
     enum Speed { Slow, Fast }

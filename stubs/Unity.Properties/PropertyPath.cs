@@ -1,4 +1,4 @@
-// Stand-in for the properties package's Unity.Properties.PropertyPath as part 052's IL2CPP proxies (IDataSourceProvider, PropertyPathInfo) use it: a proxy of the native value, wrapping a native object pointer.
+// Stand-in for the properties package's Unity.Properties.PropertyPath as UI Toolkit's IL2CPP proxies (IDataSourceProvider, PropertyPathInfo) use it: a proxy of the native value, wrapping a native object pointer.
 using System;
 
 namespace Unity.Properties

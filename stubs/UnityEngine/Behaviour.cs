@@ -1,4 +1,4 @@
-// Stand-in for the constructor shapes of the engine's UnityEngine.Behaviour that 026's Behaviour.cs (the type itself) lacks and the other wrappers chain to.
+// Stand-in for the constructor shapes of the engine's UnityEngine.Behaviour that the old engine fork's Behaviour.cs (the type itself) lacks and the other wrappers chain to.
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.EventModifiers: an enum the IL2CPP proxies of part 052 read from native memory; no member is named there.
+// Stand-in for the engine's UnityEngine.EventModifiers: an enum UI Toolkit's IL2CPP proxies read from native memory; no member is named there.
 
 namespace UnityEngine
 {

@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.ILogger as the IL2CPP proxies see it: an interface proxy,
-// passed to the native side by its object pointer (015's LoggerExtensions).
+// passed to the native side by its object pointer (the purchasing module's LoggerExtensions).
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.IMECompositionMode: an enum the IL2CPP proxy InputWrapper (part 052) reads from native memory; no member is named.
+// Stand-in for the engine's UnityEngine.IMECompositionMode: an enum UI Toolkit's IL2CPP proxy InputWrapper reads from native memory; no member is named.
 
 namespace UnityEngine
 {

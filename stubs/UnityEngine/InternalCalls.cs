@@ -1,4 +1,4 @@
-// Stand-in for the old engine's internal calls (UnityEngineProxy.InternalCalls) that 026's Behaviour and GUISettings make: the native side's state kept per object.
+// Stand-in for the old engine's internal calls (UnityEngineProxy.InternalCalls) that the old engine fork's Behaviour and GUISettings make: the native side's state kept per object.
 using System.Runtime.CompilerServices;
 using UnityEngine;
 

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.KeyCode: an enum the IL2CPP proxies of part 052 read from native memory, and the keys the uGUI fork's undo controller polls.
+// Stand-in for the engine's UnityEngine.KeyCode: an enum UI Toolkit's IL2CPP proxies read from native memory, and the keys the uGUI fork's undo controller polls.
 
 namespace UnityEngine
 {

@@ -1,4 +1,4 @@
-// Stand-in for the engine types that the old engine fork's bindings (part 026) and the terrain collider (part 007) name: Ray, AnimationCurve, ComputeBuffer, AnimatorControllerParameterType, the Director-era PlayableGraph, the vehicle movement component and wheel, HierarchicalInstancedMeshRenderer, AsyncGPUReadbackRequest, and the parameterless constructors of Animator and Renderer. Plain: the native engine holds their data.
+// Stand-in for the engine types that the old engine fork's bindings and the terrain collider name: Ray, AnimationCurve, ComputeBuffer, AnimatorControllerParameterType, the Director-era PlayableGraph, the vehicle movement component and wheel, HierarchicalInstancedMeshRenderer, AsyncGPUReadbackRequest, and the parameterless constructors of Animator and Renderer. Plain: the native engine holds their data.
 using System;
 
 namespace UnityEngine

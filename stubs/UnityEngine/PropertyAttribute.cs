@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.PropertyAttribute as the IL2CPP proxies of part 052 use it: the proxy base of their drawer and decorator attributes, wrapping a native object pointer.
+// Stand-in for the engine's UnityEngine.PropertyAttribute as UI Toolkit's IL2CPP proxies use it: the proxy base of their drawer and decorator attributes, wrapping a native object pointer.
 using System;
 
 namespace UnityEngine

@@ -1,7 +1,7 @@
 /* Stand-in for the Open Image Denoise library (libOpenImageDenoise): the C functions that
-   044's OIDNNative calls. One CPU device; its "RT"/"RTLightmap" filters smooth the colour image
+   the denoiser's OIDNNative calls. One CPU device; its "RT"/"RTLightmap" filters smooth the colour image
    with a 3x3 box filter instead of a trained network. At the end, the engine's native half of
-   044's OpenImageDenoiser: the object its owning constructor creates and Dispose destroys. */
+   the denoiser's OpenImageDenoiser: the object its owning constructor creates and Dispose destroys. */
 #include <stdbool.h>
 #include <stddef.h>
 #include <stdlib.h>

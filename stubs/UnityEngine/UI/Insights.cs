@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.UI.Insights and InsightID as UI Toolkit's Insights (052) calls them: plain; no insight is collected here, so logging is off.
+// Stand-in for the engine's UnityEngine.UI.Insights and InsightID as UI Toolkit's Insights calls them: plain; no insight is collected here, so logging is off.
 
 namespace UnityEngine.UI
 {

@@ -1,5 +1,5 @@
-// Stand-in for the engine's UnityEngine.UIElements.EventBase and EventBase<T> as the IL2CPP proxies of part 052 use them: proxies wrapping a native object pointer; IMEEvent overrides Init.
-// ReleasingResourcesEvent (052) derives from a parameterless EventBase<T>, registers its factory with SetCreateFunction, and names EventCategory, its attribute and IProfilerIgnoredEvent.
+// Stand-in for the engine's UnityEngine.UIElements.EventBase and EventBase<T> as UI Toolkit's IL2CPP proxies use them: proxies wrapping a native object pointer; IMEEvent overrides Init.
+// ReleasingResourcesEvent derives from a parameterless EventBase<T>, registers its factory with SetCreateFunction, and names EventCategory, its attribute and IProfilerIgnoredEvent.
 using System;
 
 namespace UnityEngine.UIElements

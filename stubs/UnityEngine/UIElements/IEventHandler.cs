@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.UIElements.IEventHandler as the IL2CPP proxies of part 052 use it: an interface proxy.
+// Stand-in for the engine's UnityEngine.UIElements.IEventHandler as UI Toolkit's IL2CPP proxies use it: an interface proxy.
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
 

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.UIElements.NavigationMoveEvent as the IL2CPP proxies of part 052 use it: a proxy wrapping a native object pointer; the debugger record reads its Direction.
+// Stand-in for the engine's UnityEngine.UIElements.NavigationMoveEvent as UI Toolkit's IL2CPP proxies use it: a proxy wrapping a native object pointer; the debugger record reads its Direction.
 using System;
 
 namespace UnityEngine.UIElements

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.UIElements.TypedUxmlAttributeDescription<T> as the IL2CPP proxies of part 052 use it: a proxy wrapping a native object pointer; UxmlAssetAttributeDescription<T> overrides GetValueFromBag.
+// Stand-in for the engine's UnityEngine.UIElements.TypedUxmlAttributeDescription<T> as UI Toolkit's IL2CPP proxies use it: a proxy wrapping a native object pointer; UxmlAssetAttributeDescription<T> overrides GetValueFromBag.
 using System;
 
 namespace UnityEngine.UIElements

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.UIElements.UxmlAttributeDescription as the IL2CPP proxies of part 052 use it: a proxy wrapping a native object pointer; the descriptions override defaultValueAsString.
+// Stand-in for the engine's UnityEngine.UIElements.UxmlAttributeDescription as UI Toolkit's IL2CPP proxies use it: a proxy wrapping a native object pointer; the descriptions override defaultValueAsString.
 using System;
 
 namespace UnityEngine.UIElements

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.UIElements.UxmlSerializableAdapterBase as the IL2CPP proxies of part 052 use it: a proxy wrapping a native object pointer; UxmlSerializableAdapter<T> overrides dataBoxed and CloneInstanceBoxed.
+// Stand-in for the engine's UnityEngine.UIElements.UxmlSerializableAdapterBase as UI Toolkit's IL2CPP proxies use it: a proxy wrapping a native object pointer; UxmlSerializableAdapter<T> overrides dataBoxed and CloneInstanceBoxed.
 using System;
 
 namespace UnityEngine.UIElements

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.UIElements.VisualElement as the IL2CPP proxies of part 052 use it: a proxy wrapping a native object pointer.
+// Stand-in for the engine's UnityEngine.UIElements.VisualElement as UI Toolkit's IL2CPP proxies use it: a proxy wrapping a native object pointer.
 // Insights reads its name; BoxShadowBounds reads its computed box shadow and layout size. PanelRenderer is the type the UI reload delegates (UIDocument.cs) name.
 using System;
 

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.UIElements.VisualNode as the IL2CPP proxies of part 052 use it: a boxed native value.
+// Stand-in for the engine's UnityEngine.UIElements.VisualNode as UI Toolkit's IL2CPP proxies use it: a boxed native value.
 using System;
 
 namespace UnityEngine.UIElements

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.UIElements.VisualNodeChildrenAlloc: a native struct that the IL2CPP proxies of part 052 hold as a field; no member is named.
+// Stand-in for the engine's UnityEngine.UIElements.VisualNodeChildrenAlloc: a native struct that UI Toolkit's IL2CPP proxies hold as a field; no member is named.
 
 namespace UnityEngine.UIElements
 {

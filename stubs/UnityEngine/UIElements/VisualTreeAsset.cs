@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.UIElements.VisualTreeAsset as the IL2CPP proxies of part 052 use it: a proxy wrapping a native object pointer.
+// Stand-in for the engine's UnityEngine.UIElements.VisualTreeAsset as UI Toolkit's IL2CPP proxies use it: a proxy wrapping a native object pointer.
 using System;
 
 namespace UnityEngine.UIElements
