@@ -134,11 +134,10 @@ namespace UnityEngine
         {
             unsafe
             {
-                var this_0 = this;
                 var local_Instance = UnityEngine.Serialization.SerializedNamedStateReader.Instance;
                 fixed (byte* name = &UnityEngine.Internal.ak.lef[0])
                 {
-                    this_0.m_DoubleClickSelectsWord = local_Instance.ReadBoolean((IntPtr)(name + 188));
+                    m_DoubleClickSelectsWord = local_Instance.ReadBoolean((IntPtr)(name + 188));
                     local_Instance.Align();
                     m_TripleClickSelectsLine = local_Instance.ReadBoolean((IntPtr)(name + 213));
                     local_Instance.Align();
