@@ -172,6 +172,7 @@ public unsafe class UguiTests
         keyboard.OnChanged += heights.Add;
         var corrector = new GameObject("Corrector").AddComponent<LayoutCorrector>();
         Set(corrector, "keyboardHeightHolder", keyboard);
+        Set(corrector, "keyboardBackground", new GameObject("Background").AddComponent<RectTransform>());
         typeof(LayoutCorrector).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(corrector, null);
         corrector.DpiScale = 2;
 
@@ -182,10 +183,14 @@ public unsafe class UguiTests
         var target = new GameObject("Field").AddComponent<RectTransform>();
         corrector.Correct(target, 900);
         Assert.Equal(250, corrector.AnchoredPosition.y);
+        // A taller keyboard for the same field and anchor moves the target again.
+        keyboard.SetHeight(600);
+        corrector.Correct(target, 900);
+        Assert.Equal(600, corrector.AnchoredPosition.y);
 
         // With no touch or mouse held, a zero height hides the keyboard at once.
         keyboard.SetHeight(0);
-        Assert.Equal(new[] { 400, 0 }, heights);
+        Assert.Equal(new[] { 400, 600, 0 }, heights);
     }
 
     [Fact]
