@@ -32,6 +32,9 @@ public class ObjectTransferTests
     [Serializable]
     class Link { public object next; public object callback; }
 
+    [Serializable]
+    struct SelfList { public List<SelfList?> items; public object value; }
+
     static TransferContext NewContext()
     {
         var mapper = new UnityObjectMapper();
@@ -88,6 +91,9 @@ public class ObjectTransferTests
         Assert.Equal(InstanceTransferStrategy.ReuseInstance, StrategyFor(new Plain { x = 1, s = "a" }));
         Assert.Equal(InstanceTransferStrategy.CreateInstanceAndTransferMembers, StrategyFor(new Node()));
         Assert.Equal(InstanceTransferStrategy.NoTransfer, StrategyFor(withTarget));
+        // An item of a struct's list of its own nullable type is still walked for its delegate.
+        var nested = new SelfList { items = new List<SelfList?> { new SelfList { value = (Action)(() => { }) }, null } };
+        Assert.Equal(InstanceTransferStrategy.CreateInstanceAndTransferMembers, StrategyFor(nested));
     }
 
     [Fact]
