@@ -167,6 +167,9 @@ public unsafe class InteropTests
         var throws = typeof(InteropTests).GetMethod(nameof(Throws), BindingFlags.NonPublic | BindingFlags.Static);
         Assert.Equal(IntPtr.Zero, runtime->runtime_invoke(Handle(throws), Handle(typeof(InteropTests)), 0, 0, (IntPtr)(&exc)));
         Assert.Equal("boom", Assert.IsType<InvalidOperationException>(exc.ToManagedRepresentation()).Message);
+        // A constructor gets no wrapper; that failure is handed back in the slot as well.
+        Assert.Equal(IntPtr.Zero, runtime->runtime_invoke(Handle(typeof(InteropTests).GetConstructor(Type.EmptyTypes)), Handle(typeof(InteropTests)), 0, 0, (IntPtr)(&exc)));
+        Assert.IsType<InvalidCastException>(exc.ToManagedRepresentation());
 
         exc = 0;
         var args = new object[] { 3, 5 }.ToNativeRepresentation();

@@ -75,9 +75,9 @@ internal static partial class RuntimeInterop
         [NativeType("void**")] nint arguments,
         [NativeType("void*")] nint exc)
     {
-        var cacheInfo = GetOrCreateCacheInfo(method, klass);
         try
         {
+            var cacheInfo = GetOrCreateCacheInfo(method, klass);
             var result = cacheInfo.InvokeDelegate(obj, arguments, cacheInfo.FunctionPointer);
             return result.ToNativeRepresentation();
         }
