@@ -23,6 +23,7 @@ namespace UnityEngine.UI
 
             masks.Remove(mask);
             dirtyMasks.Remove(mask);
+            mask.registerFlag &= ~(1 << (int)RegisterType.mask);
         }
 
         public static void SetDirty(Mask mask)
@@ -71,15 +72,17 @@ namespace UnityEngine.UI
                 return;
             }
             
-            foreach (var m in dirtyMasks)
+            var queued = ListPool<Mask>.Get();
+            queued.AddRange(dirtyMasks);
+            dirtyMasks.Clear();
+            foreach (var m in queued)
             {
                 // The bit is cleared before notifying, so a SetDirty made during the notification
-                // queues the mask again. The queued copy is then removed by the Clear below.
+                // queues the mask again for the next pass.
                 m.registerFlag = m.registerFlag & ~(1 << (int)RegisterType.mask);
                 NotifyStencilStateChanged(m);
             }
-
-            dirtyMasks.Clear();
+            ListPool<Mask>.Release(queued);
         }
 
         private static void NotifyStencilStateChanged(Mask mask)

@@ -29,11 +29,13 @@ namespace UnityEngine.UI
 
             rectMask2Ds.Remove(mask2D);
             dirtyRectMask2Ds.Remove(mask2D);
+            mask2D.registerFlag &= ~(1 << (int)RegisterType.rectMask2D);
         }
 
         public static void OnDestroy(MaskableGraphic graphic)
         {
             dirtyMaskableGraphics.Remove(graphic);
+            graphic.registerFlag &= ~(1 << (int)RegisterType.rectMask2D);
         }
 
         public static void SetDirty(RectMask2D mask2D)
