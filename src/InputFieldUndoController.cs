@@ -54,8 +54,8 @@ public partial class InputFieldUndoController : UnityEngine.MonoBehaviour
     }
 
     /// <summary>
-    /// Ring buffer of capacity slots; head and cursor are logical indices that only grow, and
-    /// PhysicalIndex maps them to slots.
+    /// Ring buffer of capacity slots; head and cursor are logical indices that are never
+    /// negative, and PhysicalIndex maps them to slots.
     /// </summary>
     public SnapShot[] snapshots;
 
@@ -197,12 +197,12 @@ public partial class InputFieldUndoController : UnityEngine.MonoBehaviour
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void TryMerge(EOpType mergeType, int mergeLimit)
     {
-        // A run continues only for the same op type in the same frame; a new frame or type starts
-        // the count at 1.
+        // A run continues only for the same op type in the same frame; a new frame or type ends the
+        // run, committing a pending checkbox click, and starts the count at 1.
         if (this.mergeState.mergeType != mergeType ||
             this.mergeState.lastMergeFrame != UnityEngine.Time.frameCount)
         {
-            this.mergeState.mergeCounter = 0;
+            this.InterruptMergeState();
         }
         this.mergeState.mergeType = mergeType;
         this.mergeState.mergeCounter = this.mergeState.mergeCounter + 1;
@@ -219,7 +219,7 @@ public partial class InputFieldUndoController : UnityEngine.MonoBehaviour
         if (this.mergeState.mergeType != mergeType ||
             this.mergeState.lastMergeFrame != UnityEngine.Time.frameCount)
         {
-            this.mergeState.mergeCounter = 0;
+            this.InterruptMergeState();
         }
         this.mergeState.mergeType = mergeType;
         this.mergeState.mergeCounter = this.mergeState.mergeCounter + 1;
@@ -254,10 +254,15 @@ public partial class InputFieldUndoController : UnityEngine.MonoBehaviour
         if(!canUndo || inputField is null)
             return;
         this.InterruptMergeState();
-        // Restores the entry just before head and moves cursor there; it does not step back
-        // further through history.
-        this.ApplySnapshots(head - 1);
-        this.cursor = head - 1;
+        // At the newest entry the live text is pushed first, so that Redo can bring it back.
+        if (cursor == head)
+        {
+            this.TryPushSnapshot();
+            --this.cursor;
+        }
+        // Restores the entry just before cursor and moves cursor there, one step back per call.
+        this.ApplySnapshots(cursor - 1);
+        this.cursor = cursor - 1;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -266,9 +271,15 @@ public partial class InputFieldUndoController : UnityEngine.MonoBehaviour
         if(!canRedo || inputField is null)
             return;
         InterruptMergeState();
-        // Applies the entry at cursor and then moves cursor back to head.
-        this.ApplySnapshots(cursor);
-        this.cursor = head;
+        // Applies the entry just after cursor; the live text that Undo pushed is dropped again once
+        // it is restored, so the next edit or Undo starts from it as before.
+        this.ApplySnapshots(cursor + 1);
+        this.cursor = cursor + 1;
+        if (cursor == head - 1)
+        {
+            this.head = cursor;
+            --this.count;
+        }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -334,8 +345,8 @@ public partial class InputFieldUndoController : UnityEngine.MonoBehaviour
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int PhysicalIndex(int logicalIndex)
     {
-        // Logical indices only grow, so the slot is the index modulo capacity, e.g. at capacity 60
-        // index 70 is slot 10.
+        // Logical indices are never negative, so the slot is the index modulo capacity, e.g. at
+        // capacity 60 index 70 is slot 10.
         return logicalIndex % capacity;
     }
 }
