@@ -1,12 +1,7 @@
 public static partial class StringTokenMapping
 {
     /// <summary>
-    /// The low 13 bits of a key hold the token length, so tokens of different lengths never share a key.
+    /// The low four bits of a key hold the token length, so tokens of different lengths never share a key.
     /// </summary>
     public static readonly ulong[] TokenLengthUL = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 };
-
-    /// <summary>
-    /// Odd-length keys multiply the character product by this, moving it above the length bits.
-    /// </summary>
-    public static readonly ulong[] TokenKeyPrefix = { 1UL << 13, 1UL << 13, 1UL << 13, 1UL << 13, 1UL << 13, 1UL << 13, 1UL << 13, 1UL << 13, 1UL << 13, 1UL << 13, 1UL << 13, 1UL << 13 };
 }

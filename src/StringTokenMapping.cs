@@ -108,10 +108,12 @@ public static partial class StringTokenMapping
         
         var key = StringToKey(token);
         
-        // Listeners are notified before the entry is removed and even if no entry existed.
+        var removed = tokenMappingsDict.Remove(key);
+        
+        // Listeners are notified after the entry is removed, even if no entry existed.
         ac?.Invoke(token);
         
-        return tokenMappingsDict.Remove(key);
+        return removed;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -265,11 +267,12 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey3(char ch1, char ch2, char ch3)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[2];
-        var id = StringTokenMapping.TokenKeyPrefix[2];
-        // Odd lengths multiply the folded characters, so any reordering of the same characters
-        // gives the same key.
-        var ulV = id * (ulong)((ch1 % 32 + 1) * (ch2 % 32 + 1) * (ch3 % 32 + 1))
-                  | l13;
+        // Each folded character (1 to 32) is one digit of a base-32 number that has no zero
+        // digit, so strings that differ in any folded character, or in their order, get
+        // different keys. The digits stand above the four length bits.
+        var ulV = ((ulong)(ch1 % 32 + 1) << 14) +
+                  ((ulong)(ch2 % 32 + 1) << 9) +
+                  ((ulong)(ch3 % 32 + 1) << 4) | l13;
         return ulV;
     }
     
@@ -290,9 +293,11 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey5(char ch1, char ch2, char ch3, char ch4, char ch5)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[4];
-        var id = StringTokenMapping.TokenKeyPrefix[4];
-        var ulV = id * (ulong)((ch1 % 32 + 1) * (ch2 % 32 + 1) * (ch3 % 32 + 1) * (ch4 % 32 + 1) * (ch5 % 32 + 1))
-                  | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 24) +
+                  ((ulong)(ch2 % 32 + 1) << 19) +
+                  ((ulong)(ch3 % 32 + 1) << 14) +
+                  ((ulong)(ch4 % 32 + 1) << 9) +
+                  ((ulong)(ch5 % 32 + 1) << 4) | l13;
         return ulV;
     }
     
@@ -301,12 +306,12 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey6(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[5];
-        var ulV = ((ulong)(ch1 % 32 + 1) << 51) |
-                  ((ulong)(ch2 % 32 + 1) << 47) |
-                  ((ulong)(ch3 % 32 + 1) << 43) |
-                  ((ulong)(ch4 % 32 + 1) << 39) |
-                  ((ulong)(ch5 % 32 + 1) << 35) |
-                  ((ulong)(ch6 % 32 + 1) << 31) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 29) +
+                  ((ulong)(ch2 % 32 + 1) << 24) +
+                  ((ulong)(ch3 % 32 + 1) << 19) +
+                  ((ulong)(ch4 % 32 + 1) << 14) +
+                  ((ulong)(ch5 % 32 + 1) << 9) +
+                  ((ulong)(ch6 % 32 + 1) << 4) | l13;
         return ulV;
     }
 
@@ -315,9 +320,13 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey7(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6, char ch7)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[6];
-        var id = StringTokenMapping.TokenKeyPrefix[6];
-        var ulV = id * (ulong)((ch1 % 32 + 1) * (ch2 % 32 + 1) * (ch3 % 32 + 1) * (ch4 % 32 + 1) * (ch5 % 32 + 1) * (ch6 % 32 + 1) * (ch7 % 32 + 1))
-                  | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 34) +
+                  ((ulong)(ch2 % 32 + 1) << 29) +
+                  ((ulong)(ch3 % 32 + 1) << 24) +
+                  ((ulong)(ch4 % 32 + 1) << 19) +
+                  ((ulong)(ch5 % 32 + 1) << 14) +
+                  ((ulong)(ch6 % 32 + 1) << 9) +
+                  ((ulong)(ch7 % 32 + 1) << 4) | l13;
         return ulV;
     }
 
@@ -326,14 +335,14 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey8(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6, char ch7, char ch8)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[7];
-        var ulV = ((ulong)(ch1 % 32 + 1) << 51) |
-                  ((ulong)(ch2 % 32 + 1) << 48) |
-                  ((ulong)(ch3 % 32 + 1) << 45) |
-                  ((ulong)(ch4 % 32 + 1) << 42) |
-                  ((ulong)(ch5 % 32 + 1) << 39) |
-                  ((ulong)(ch6 % 32 + 1) << 36) |
-                  ((ulong)(ch7 % 32 + 1) << 33) |
-                  ((ulong)(ch8 % 32 + 1) << 30) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 39) +
+                  ((ulong)(ch2 % 32 + 1) << 34) +
+                  ((ulong)(ch3 % 32 + 1) << 29) +
+                  ((ulong)(ch4 % 32 + 1) << 24) +
+                  ((ulong)(ch5 % 32 + 1) << 19) +
+                  ((ulong)(ch6 % 32 + 1) << 14) +
+                  ((ulong)(ch7 % 32 + 1) << 9) +
+                  ((ulong)(ch8 % 32 + 1) << 4) | l13;
         return ulV;
     }
 
@@ -342,9 +351,15 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey9(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6, char ch7, char ch8, char ch9)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[8];
-        var id = StringTokenMapping.TokenKeyPrefix[8];
-        var ulV = id * (ulong)((ch1 % 32 + 1) * (ch2 % 32 + 1) * (ch3 % 32 + 1) * (ch4 % 32 + 1) * (ch5 % 32 + 1) * (ch6 % 32 + 1) * (ch7 % 32 + 1) * (ch8 % 32 + 1) * (ch9 % 32 + 1))
-                  | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 44) +
+                  ((ulong)(ch2 % 32 + 1) << 39) +
+                  ((ulong)(ch3 % 32 + 1) << 34) +
+                  ((ulong)(ch4 % 32 + 1) << 29) +
+                  ((ulong)(ch5 % 32 + 1) << 24) +
+                  ((ulong)(ch6 % 32 + 1) << 19) +
+                  ((ulong)(ch7 % 32 + 1) << 14) +
+                  ((ulong)(ch8 % 32 + 1) << 9) +
+                  ((ulong)(ch9 % 32 + 1) << 4) | l13;
         return ulV;
     }
 
@@ -353,16 +368,16 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey10(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6, char ch7, char ch8, char ch9, char ch10)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[9];
-        var ulV = ((ulong)(ch1 % 32 + 1) << 51) |
-                  ((ulong)(ch2 % 32 + 1) << 49) |
-                  ((ulong)(ch3 % 32 + 1) << 47) |
-                  ((ulong)(ch4 % 32 + 1) << 45) |
-                  ((ulong)(ch5 % 32 + 1) << 43) |
-                  ((ulong)(ch6 % 32 + 1) << 41) |
-                  ((ulong)(ch7 % 32 + 1) << 39) |
-                  ((ulong)(ch8 % 32 + 1) << 37) |
-                  ((ulong)(ch9 % 32 + 1) << 35) |
-                  ((ulong)(ch10 % 32 + 1) << 33) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 49) +
+                  ((ulong)(ch2 % 32 + 1) << 44) +
+                  ((ulong)(ch3 % 32 + 1) << 39) +
+                  ((ulong)(ch4 % 32 + 1) << 34) +
+                  ((ulong)(ch5 % 32 + 1) << 29) +
+                  ((ulong)(ch6 % 32 + 1) << 24) +
+                  ((ulong)(ch7 % 32 + 1) << 19) +
+                  ((ulong)(ch8 % 32 + 1) << 14) +
+                  ((ulong)(ch9 % 32 + 1) << 9) +
+                  ((ulong)(ch10 % 32 + 1) << 4) | l13;
         return ulV;
     }
 
@@ -371,9 +386,17 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey11(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6, char ch7, char ch8, char ch9, char ch10, char ch11)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[10];
-        var id = StringTokenMapping.TokenKeyPrefix[10];
-        var ulV = id * (ulong)((ch1 % 32 + 1) * (ch2 % 32 + 1) * (ch3 % 32 + 1) * (ch4 % 32 + 1) * (ch5 % 32 + 1) * (ch6 % 32 + 1) * (ch7 % 32 + 1) * (ch8 % 32 + 1) * (ch9 % 32 + 1) * (ch10 % 32 + 1) * (ch11 % 32 + 1))
-                  | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 54) +
+                  ((ulong)(ch2 % 32 + 1) << 49) +
+                  ((ulong)(ch3 % 32 + 1) << 44) +
+                  ((ulong)(ch4 % 32 + 1) << 39) +
+                  ((ulong)(ch5 % 32 + 1) << 34) +
+                  ((ulong)(ch6 % 32 + 1) << 29) +
+                  ((ulong)(ch7 % 32 + 1) << 24) +
+                  ((ulong)(ch8 % 32 + 1) << 19) +
+                  ((ulong)(ch9 % 32 + 1) << 14) +
+                  ((ulong)(ch10 % 32 + 1) << 9) +
+                  ((ulong)(ch11 % 32 + 1) << 4) | l13;
         return ulV;
     }
 
@@ -382,18 +405,18 @@ public static partial class StringTokenMapping
     public static ulong CharsToKey12(char ch1, char ch2, char ch3, char ch4, char ch5, char ch6, char ch7, char ch8, char ch9, char ch10, char ch11, char ch12)
     {
         ulong l13 = StringTokenMapping.TokenLengthUL[11];
-        var ulV = ((ulong)(ch1 % 32 + 1) << 51) |
-                  ((ulong)(ch2 % 32 + 1) << 50) |
-                  ((ulong)(ch3 % 32 + 1) << 49) |
-                  ((ulong)(ch4 % 32 + 1) << 48) |
-                  ((ulong)(ch5 % 32 + 1) << 47) |
-                  ((ulong)(ch6 % 32 + 1) << 46) |
-                  ((ulong)(ch7 % 32 + 1) << 45) |
-                  ((ulong)(ch8 % 32 + 1) << 44) |
-                  ((ulong)(ch9 % 32 + 1) << 43) |
-                  ((ulong)(ch10 % 32 + 1) << 42) |
-                  ((ulong)(ch11 % 32 + 1) << 41) |
-                  ((ulong)(ch12 % 32 + 1) << 40) | l13;
+        var ulV = ((ulong)(ch1 % 32 + 1) << 59) +
+                  ((ulong)(ch2 % 32 + 1) << 54) +
+                  ((ulong)(ch3 % 32 + 1) << 49) +
+                  ((ulong)(ch4 % 32 + 1) << 44) +
+                  ((ulong)(ch5 % 32 + 1) << 39) +
+                  ((ulong)(ch6 % 32 + 1) << 34) +
+                  ((ulong)(ch7 % 32 + 1) << 29) +
+                  ((ulong)(ch8 % 32 + 1) << 24) +
+                  ((ulong)(ch9 % 32 + 1) << 19) +
+                  ((ulong)(ch10 % 32 + 1) << 14) +
+                  ((ulong)(ch11 % 32 + 1) << 9) +
+                  ((ulong)(ch12 % 32 + 1) << 4) | l13;
         return ulV;
     }
 #endregion
