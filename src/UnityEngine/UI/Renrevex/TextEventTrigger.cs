@@ -147,12 +147,13 @@ namespace UnityEngine.UI.Renrevex {
                 if (enableIconHover && hoveringIconBounds != TextTriggerBounds.empty)
                 {
                     // Sends a click to the Text object's own handler, using a new event with no
-                    // pointer position.
+                    // pointer position, once per press.
                     if (text.gameObject.TryGetComponent(out IPointerClickHandler target))
                     {
                         var eventData = new PointerEventData(EventSystem.current);
                         target.OnPointerClick(eventData);
                     }
+                    isPointerDown = false;
                     return;
                 }
             }
