@@ -19,6 +19,23 @@ public unsafe class UguiTests
         public override void RecalculateMasking() => masking++;
     }
 
+    // Marks its own object's mask dirty the first time it is told that the mask changed.
+    class RemaskingGraphic : MaskableGraphic
+    {
+        public int masking;
+        public override void RecalculateMasking()
+        {
+            if (masking++ == 0)
+                MaskMgr.SetDirty(this);
+        }
+    }
+
+    class ClickCounter : MonoBehaviour, IPointerClickHandler
+    {
+        public int clicks;
+        public void OnPointerClick(PointerEventData eventData) => clicks++;
+    }
+
     static GameObject Child(string name, Transform parent)
     {
         var go = new GameObject(name);
@@ -89,6 +106,19 @@ public unsafe class UguiTests
         Assert.Equal(0, mask.registerFlag);
         Assert.Equal(1, graphic.masking);
 
+        // Marked again while its graphics are told, the mask is told again on the next pass.
+        var remasking = root.AddComponent<RemaskingGraphic>();
+        MaskMgr.SetDirty(mask);
+        MaskMgr.Mask();
+        MaskMgr.Mask();
+        Assert.Equal(2, remasking.masking);
+        // Released while queued, it is queued afresh when it is used again.
+        MaskMgr.SetDirty(mask);
+        MaskMgr.OnDestroy(mask);
+        MaskMgr.SetDirty(mask);
+        MaskMgr.Mask();
+        Assert.Equal(4, remasking.masking);
+
         var group = root.AddComponent<CanvasGroup>();
         group.interactable = false;
         var selectable = Child("Toggle", root.transform).AddComponent<Selectable>();
@@ -129,6 +159,18 @@ public unsafe class UguiTests
         Assert.Equal(0, inside.registerFlag);
         Assert.False(CanvasRendererVisibles.IsCull(inside.canvasRenderer, CanvasRendererVisibles.RenderingReason.Maskable));
         Assert.True(outside.canvasRenderer.cull);
+
+        // Released while queued, a mask or graphic is queued afresh when it is used again.
+        RectMask2DMgr.SetDirty(mask);
+        RectMask2DMgr.SetDirty(inside);
+        RectMask2DMgr.OnDestroy(mask);
+        RectMask2DMgr.OnDestroy(inside);
+        RectMask2DMgr.SetDirty(mask);
+        RectMask2DMgr.SetDirty(inside);
+        CanvasRendererVisibles.SetCull(outside.canvasRenderer, false, CanvasRendererVisibles.RenderingReason.Maskable);
+        RectMask2DMgr.Cull();
+        Assert.True(outside.canvasRenderer.cull);
+        Assert.Equal(0, inside.registerFlag);
     }
 
     [Fact]
@@ -208,10 +250,43 @@ public unsafe class UguiTests
         StringTokenMapping.UpdateToken("{ab}", "first");
         Assert.Equal("{ba}", StringTokenMapping.ResolveString("{ba}"));
         Assert.NotEqual(StringTokenMapping.StringToKey("{Name}"), StringTokenMapping.StringToKey("{eman}"));
+        // Tokens of one length that differ in a letter, in order or past a 32-bit product keep
+        // their own values.
+        foreach (var (one, other) in new[] { ("{CurrentAr1}", "{CurrentAr2}"), ("{abc}", "{cba}"), ("{aoouvvv}", "{bwwwxxy}") })
+        {
+            StringTokenMapping.UpdateToken(one, "one");
+            StringTokenMapping.UpdateToken(other, "other");
+            Assert.Equal("one other", StringTokenMapping.ResolveString(one + " " + other));
+        }
 
+        // A listener told of a removal no longer finds the token.
+        string seen = null;
+        System.Action<string> listener = token => seen = StringTokenMapping.GetTokenValue(token);
+        StringTokenMapping.OnTokenChange += listener;
         Assert.True(StringTokenMapping.RemoveToken("{Name}"));
+        StringTokenMapping.OnTokenChange -= listener;
+        Assert.Equal(string.Empty, seen);
         Assert.Equal(string.Empty, StringTokenMapping.GetTokenValue("{Name}"));
         StringTokenMapping.ClearTokens();
+    }
+
+    [Fact]
+    public void HoldingAPressOnAnIconSendsOneClick()
+    {
+        var canvas = new GameObject("Canvas").AddComponent<Canvas>();
+        canvas.worldCamera = new Camera();
+        var trigger = Child("Trigger", canvas.transform).AddComponent<TextEventTrigger>();
+        trigger.text = At<Text>(trigger.transform, "Label", Vector2.zero, new Vector2(100, 40));
+        var counter = trigger.text.gameObject.AddComponent<ClickCounter>();
+        trigger.enableIconHover = true;
+        trigger.triggers.Add(new TextTriggerBounds { type = TextTriggerBounds.ICON_TYPE, minX = -5, maxX = 5, minY = -5, maxY = 5 });
+        Input.mousePosition = Vector3.zero;
+
+        trigger.OnPointerEnter(null);
+        trigger.OnPointerDown(null);
+        trigger.Update();
+        trigger.Update();
+        Assert.Equal(1, counter.clicks);
     }
 
     [Fact]
@@ -258,7 +333,15 @@ public unsafe class UguiTests
         Assert.Equal(new short[] { -1, -1 }, field.richTextHelper.SpriteCharColorsRef);
         Assert.True(undo.canRedo);
         undo.Redo();
+        Assert.Equal("abc", field.text);
         Assert.False(undo.canRedo);
+
+        // A checkbox click is committed by the next focused frame's Update.
+        field.isFocused = true;
+        undo.OnEditCheckBox(true, 3);
+        field.momentaryCheckBoxState = false;
+        undo.Update();
+        Assert.True(field.momentaryCheckBoxState);
 
         // Ending the edit interrupts the merge run.
         undo.TryMerge(InputFieldUndoController.EOpType.BackSpace, 0);
@@ -284,9 +367,15 @@ public unsafe class UguiTests
 
         undo.Undo();
         Assert.Equal("abcde", field.text);
+        undo.Undo();
+        Assert.Equal("abcd", field.text);
+        undo.Redo();
+        undo.Redo();
+        Assert.Equal("abcdef", field.text);
+        Assert.False(undo.canRedo);
         Assert.Equal(1, undo.PhysicalIndex(4));
         undo.ApplySnapshots(0); // overwritten by the 4th push: refused
-        Assert.Equal("abcde", field.text);
+        Assert.Equal("abcdef", field.text);
     }
 
     [Fact]
